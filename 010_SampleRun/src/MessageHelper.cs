@@ -17,14 +17,14 @@ namespace Sample.Run
         /// Empty or null middle name and age are shown as placeholders; first and last names are
         /// written as given, empty if null.
         /// </summary>
-        public static string BuildPersonDataMessage(string description, string firstName, string middleName, 
+        public static string BuildPersonDataMessage(string method, string firstName, string middleName, 
             string lastName, string age)
         {
             var sb = new StringBuilder();
             // Produces two lines, e.g. "The following person data was saved" then "Ann
             // <middlename> Lee 30".
             sb.Append("The following person data was ");
-            sb.Append(description);
+            sb.Append(method);
             sb.AppendLine();
             sb.Append(firstName);
             sb.Append(" ");

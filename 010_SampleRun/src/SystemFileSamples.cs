@@ -11,15 +11,15 @@ namespace Sample.Run
     public static class SystemFileSamples
     {
         /// <summary>
-        /// These are absolute paths, so the samples only run where these files exist.
+        /// These paths are relative to the program's folder, where the build copies the sample files.
         /// </summary>
-        private static readonly string BASIC_ORIGINAL_FILE_PATH = "C:\\Users\\jdoe\\documents\\visual studio 2010\\Projects\\Repository Management\\Sample.Run\\Samples\\System File\\Files\\BasicFile.txt";
+        private static readonly string BASIC_ORIGINAL_FILE_PATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files/BasicFile.txt");
 
-        private static readonly string BASIC_OUTPUT_FILE_PATH = "C:\\Users\\jdoe\\documents\\visual studio 2010\\Projects\\Repository Management\\Sample.Run\\Samples\\System File\\Files\\BasicFileOutput.txt";
+        private static readonly string BASIC_OUTPUT_FILE_PATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files/BasicFileOutput.txt");
 
-        private static readonly string DELIMITED_ORIGINAL_FILE_PATH = "C:\\Users\\jdoe\\documents\\visual studio 2010\\Projects\\Repository Management\\Sample.Run\\Samples\\System File\\Files\\DelimitedFile.txt";
+        private static readonly string DELIMITED_ORIGINAL_FILE_PATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files/DelimitedFile.txt");
 
-        private static readonly string DELIMITED_OUTPUT_FILE_PATH = "C:\\Users\\jdoe\\documents\\visual studio 2010\\Projects\\Repository Management\\Sample.Run\\Samples\\System File\\Files\\DelimitedFileOutput.txt";
+        private static readonly string DELIMITED_OUTPUT_FILE_PATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files/DelimitedFileOutput.txt");
 
 
         /// <summary>

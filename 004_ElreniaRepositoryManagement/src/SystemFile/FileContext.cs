@@ -249,7 +249,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
          {
             throw new InvalidOperationException("Invalid line number. The line number cannot exceed the actual line number count in the file.");
          }
-         var tempLineObject = _lineObjects.Where(l => l.LineNumber == (lineNumber - 1)).SingleOrDefault();
+         var tempLineObject = _lineObjects.Where(l => l.LineNumber == lineNumber).SingleOrDefault();
          if (tempLineObject == null)
          {
             throw new InvalidOperationException("The line object cannot be updated. No such line exists.");

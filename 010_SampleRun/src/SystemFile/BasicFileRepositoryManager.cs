@@ -34,6 +34,11 @@ namespace Sample.Run.SystemFile
                 select c;
         }
 
+        public override IEnumerable<LineObject> RetrieveMultiple(object searchValue)
+        {
+            throw new NotImplementedException();
+        }
+
         public IEnumerable<string> RetrieveMultipleAsString()
         {
             // Each result is a new string copied from the line contents; the query is deferred
