@@ -14,12 +14,14 @@ namespace RenviFen.Xrm
 		/// match the name in the CrmEntity attribute on the class.
 		/// </summary>
 		private const string _logicalName = "businessunit";
+		internal const string EntityLogicalName = _logicalName;
 		/// <summary>
 		/// The key attribute name. It is reused below as the getter and setter key for
 		/// businessunitid, and as the local side of every related collection, so a change here
 		/// moves all of them.
 		/// </summary>
 		private const string _primaryKeyLogicalName = "businessunitid";
+		internal const string PrimaryKeyLogicalName = _primaryKeyLogicalName;
 		/// <summary>
 		/// Builds a detached record with no data context. It must be attached to a context before
 		/// related-entity properties can load anything.

@@ -19,6 +19,7 @@ namespace RenviFen.Xrm
 		/// this type; it must match the server-side schema name exactly.
 		/// </summary>
 		private const string _logicalName = "importfile";
+		internal const string EntityLogicalName = _logicalName;
 
 		/// <summary>
 		/// Attribute that holds the record's Guid key; importfileid and the 1:N collections below

@@ -14,12 +14,14 @@ namespace RenviFen.Xrm {
 		/// type.
 		/// </summary>
 		private const string _logicalName = "systemuser";
+		internal const string EntityLogicalName = _logicalName;
 		
 		/// <summary>
 		/// The key attribute name must match the DataServiceKeyAttribute on the class. If the two
 		/// differ, data services and the entity layer identify records by different fields.
 		/// </summary>
 		private const string _primaryKeyLogicalName = "systemuserid";
+		internal const string PrimaryKeyLogicalName = _primaryKeyLogicalName;
 		
 		/// <summary>
 		/// A new, unattached record: only the entity and key names reach the base class, and no
