@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Elrenia.RepositoryManagement.Crm4;
@@ -26,6 +27,24 @@ namespace Sample.Run.Crm4
                           select i;
             // Returns null when no contact has this id, and throws if more than one does.
             return results.SingleOrDefault();
+        }
+
+        #endregion
+
+        #region RetrieveMultiple
+
+        public override IEnumerable<contact> RetrieveMultiple()
+        {
+            return from c in this.DataSource.contacts
+                   select c;
+        }
+
+        /// <summary>
+        /// Not implemented for contact data manager.
+        /// </summary>
+        public override IEnumerable<contact> RetrieveMultiple(object searchValue)
+        {
+            throw new NotImplementedException();
         }
 
         #endregion
