@@ -2,7 +2,7 @@ using System;
 
 namespace Elrenia.RepositoryManagement
 {
-   public enum SaveMethod {None,Create,Update}
+   public enum SaveMethod {None,Create,Update,ForceUpdate}
 
    /// <summary>
    /// Template for the operations: derived classes supply the pre, data-source and commit steps,
@@ -247,17 +247,18 @@ namespace Elrenia.RepositoryManagement
      
        DataObjectEventArgs<TDataObject> e=DataObjectEventArgsFactory<TDataObject>.Create(dataObject);
        
-       if(method==SaveMethod.None)
+       if(method==SaveMethod.None||method==SaveMethod.ForceUpdate)
        {
           // True leads to Create, false to Update, and null to an ArgumentException. The default
           // override returns null, so SaveMethod.None always throws unless a derived class
-          // overrides it.
+          // overrides it. ForceUpdate takes null as Update: it creates only what the data source
+          // does not hold yet.
           bool? isCreated=IsDataObjectInRemovedState(dataObject);
-          if(!isCreated.HasValue)
+          if(!isCreated.HasValue&&method==SaveMethod.None)
              throw new ArgumentException("The save method must be specified since the "
                    +"current data object's state cannot be determined.","method");
           else{
-            if(isCreated.Value)
+            if(isCreated==true)
             {
               Method=SaveMethod.Create;
               Create(dataObject);

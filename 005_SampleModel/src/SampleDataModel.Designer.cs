@@ -1,4 +1,4 @@
-namespace Sample.Model {
+namespace Sample.EF4.Model {
     using System;
     using System.Data.EntityClient;
     using System.Data.Objects;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 
-namespace Elrenia.RepositoryManagement.EntityFramework4
+namespace Elrenia.RepositoryManagement.EntityFramework
 {
     /// <summary>
     /// The deferrer manager class to manage object changes in a deferred mode or a instant change mode.

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace Elrenia.RepositoryManagement.EntityFramework4
+namespace Elrenia.RepositoryManagement.EntityFramework
 {
     /// <summary>
     /// The SQL connection deferrer manager for the current unit of work.

@@ -2,7 +2,7 @@ using System;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 
-namespace Elrenia.RepositoryManagement.EntityFramework4
+namespace Elrenia.RepositoryManagement.EntityFramework
 {
     /// <summary>
     /// The set name is found by matching the entity's CLR type name against the conceptual model,

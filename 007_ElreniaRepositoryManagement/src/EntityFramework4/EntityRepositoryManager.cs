@@ -6,7 +6,7 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Linq.Expressions;
 
-namespace Elrenia.RepositoryManagement.EntityFramework4
+namespace Elrenia.RepositoryManagement.EntityFramework
 {
     /// <summary>
     /// A repository manager for Linq-To-Entities: handles the basic CRUD operations.
@@ -317,10 +317,7 @@ namespace Elrenia.RepositoryManagement.EntityFramework4
 
             foreach (var entityObject in searcResultsList)
             {
-                // No context is passed to DeleteEntityObject, so it resolves the unit of work
-                // context. When the caller supplied a context outside a unit of work, this call
-                // throws.
-                DeleteEntityObject(entityObject);
+                DeleteEntityObject(entityObject, inContext);
             }
         }
 
@@ -353,7 +350,7 @@ namespace Elrenia.RepositoryManagement.EntityFramework4
             {
                 // Each delete is saved on its own unless deferral is active. In that case each
                 // object is queued and saved when the deferrer is disposed.
-                DeleteEntityObject(entityObject);
+                DeleteEntityObject(entityObject, inContext);
             }
         }
 

@@ -53,6 +53,16 @@ namespace Sample.Run.EntityFramework4
             return from p in this.DataSource.People
                    select p;
         }
+
+        /// <summary>
+        /// Not implemented for Person data manager.
+        /// </summary>
+        /// <param name="searchValue">Value to search.</param>
+        /// <returns>Not implemented for this data manager.</returns>
+        public override IEnumerable<Person> RetrieveMultiple(object searchValue)
+        {
+            throw new NotImplementedException();
+        }
         #endregion RetrieveSingle
 
         public Person RetrieveSingle(string firstName, string LastName)
