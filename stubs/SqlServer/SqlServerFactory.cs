@@ -2,7 +2,6 @@
 // its provider services here, and the connections it makes run their commands on SQLite.
 using System;
 using System.Data.Common;
-using Mono.Data.Sqlite;
 
 namespace Stubs.SqlServer
 {
@@ -24,16 +23,6 @@ namespace Stubs.SqlServer
         public override DbConnection CreateConnection()
         {
             return new SqlServerConnection();
-        }
-
-        public override DbCommand CreateCommand()
-        {
-            return new SqlServerCommand();
-        }
-
-        public override DbParameter CreateParameter()
-        {
-            return new SqliteParameter();
         }
 
         /// <summary>
