@@ -91,7 +91,7 @@ namespace Stubs.SqlServer
         private SqliteCommand Prepared()
         {
             _sqlite.Connection = _connection.Sqlite;
-            _sqlite.Transaction = (SqliteTransaction)_transaction;
+            _sqlite.Transaction = _transaction == null ? null : ((SqlServerTransaction)_transaction).Sqlite;
             _sqlite.CommandText = ToSqlite(CommandText);
             return _sqlite;
         }
@@ -108,6 +108,10 @@ namespace Stubs.SqlServer
             text = Regex.Replace(text, @"^delete \[", "delete from [");
             text = Regex.Replace(text, @"^(values \(.*\))$", "$1;", RegexOptions.Multiline);
             text = text.Replace("@@ROWCOUNT", "changes()").Replace("scope_identity()", "last_insert_rowid()");
+            // LINQ to SQL's insert: the same ';' after its VALUES line, and SQLite's name for
+            // SCOPE_IDENTITY().
+            text = Regex.Replace(text, @"^(VALUES \(.*\))$", "$1;", RegexOptions.Multiline);
+            text = text.Replace("CONVERT(Int,SCOPE_IDENTITY())", "last_insert_rowid()");
             // SingleOrDefault's outer SELECT TOP (n) ends in LIMIT n.
             Match top = Regex.Match(text, @"^SELECT TOP \((\d+)\) ");
             if (top.Success)

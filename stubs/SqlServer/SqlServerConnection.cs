@@ -80,7 +80,7 @@ namespace Stubs.SqlServer
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
-            return _sqlite.BeginTransaction();
+            return new SqlServerTransaction(this, _sqlite.BeginTransaction());
         }
 
         protected override DbCommand CreateDbCommand()

@@ -124,7 +124,17 @@ namespace Stubs.SqlServer
 
         public override void Close() { _sqlite.Close(); }
 
-        public override DataTable GetSchemaTable() { return _sqlite.GetSchemaTable(); }
+        /// <summary>
+        /// The columns' DataType is the type of GetFieldType, as LINQ to SQL buffers an open
+        /// reader into a DataTable before it submits changes.
+        /// </summary>
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = _sqlite.GetSchemaTable();
+            foreach (DataRow column in schema.Rows)
+                column["DataType"] = GetFieldType((int)column["ColumnOrdinal"]);
+            return schema;
+        }
 
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
     }
