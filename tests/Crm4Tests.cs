@@ -18,20 +18,13 @@ namespace Elrenia.RepositoryManagement.Tests
 		[Fact]
 		public void SampleRunTwicePrintsBothMessagesEachTimeAndRelatesTheAccountToTheContact()
 		{
-			var console = Console.Out;
-			var output = new StringWriter();
-			Console.SetOut(output);
-			try
+			string output = SampleOutput.Of(() =>
 			{
 				CRM4Samples.Run();
 				CRM4Samples.Run();
-			}
-			finally
-			{
-				Console.SetOut(console);
-			}
+			});
 
-			var messages = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
+			var messages = output.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
 				.Where(line => line.StartsWith("Derp")).ToArray();
 			Assert.Equal(new[]
 			{

@@ -26,21 +26,11 @@ namespace Elrenia.RepositoryManagement.Tests
         [Fact]
         public void SamplesRunOnTheShippedFiles()
         {
-            var output = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                SystemFileSamples.Run();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
+            string output = SampleOutput.Of(SystemFileSamples.Run);
 
-            Assert.Contains("Line: First line contents have been changed. Example 1 updated.", output.ToString());
-            Assert.Contains("Line: This is also a new line. Example 2 creating.", output.ToString());
-            Assert.Contains("updated at line number 3.", output.ToString());
+            Assert.Contains("Line: First line contents have been changed. Example 1 updated.", output);
+            Assert.Contains("Line: This is also a new line. Example 2 creating.", output);
+            Assert.Contains("updated at line number 3.", output);
             // Example 4: both people inserted at line 1 and the second one deleted, written when the
             // deferrer is disposed.
             Assert.Equal(new[] { "John,Smith,21", "Mary,Jones,34", "Peter,Brown,47", "Susan,Clark,29" },
