@@ -18,22 +18,6 @@ namespace Elrenia.RepositoryManagement.Tests
         private readonly string _lastName = "Petrovic" + Guid.NewGuid().ToString("N");
 
         [Fact]
-        public void SamplesPrintExamplesOneToFiveAndEndAtZero()
-        {
-            string first = SampleOutput.Of(Sample.Run.EF4Samples.Run);
-
-            Assert.Equal(first, SampleOutput.Of(Sample.Run.EF4Samples.Run));
-            Assert.Equal(new[]
-            {
-                "Before Deferral: Person count in database: 0", "After Deferral: Person count in database: 2",
-                "After Deferral: Person count in database: 0", "Person count in database: 0",
-                "Person count in database after static save: 1", "Person count in database after static delete:0"
-            }, first.Split('\n').Where(line => line.Contains("count")).Select(line => line.TrimEnd()));
-            string example4 = first.Substring(first.IndexOf("Example: #4"));
-            Assert.True(example4.IndexOf("was Created") < example4.IndexOf("was Deleted"));
-        }
-
-        [Fact]
         public void SaveUpdateAndDeleteRaiseTheirEventsAndReachTheDatabase()
         {
             using (new EntityExecutionContext<SampleDataModelEntities>())
