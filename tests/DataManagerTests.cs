@@ -25,17 +25,10 @@ namespace Elrenia.RepositoryManagement.Tests
             protected override string PreDelete(string dataObject) { return null; }
         }
 
-        private static string CopyOfBasicFile()
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files/BasicFile.txt"), path);
-            return path;
-        }
-
         [Fact]
         public void CreatingIsRaisedBeforeAndCreatedAfterTheCommit()
         {
-            string path = CopyOfBasicFile();
+            string path = SystemFileTests.CopyOf("BasicFile.txt");
             var seen = new List<string>();
             using (var context = new FileContext(path))
             using (var rm = new BasicFileRepositoryManager(context))
@@ -51,7 +44,7 @@ namespace Elrenia.RepositoryManagement.Tests
         [Fact]
         public void NoAfterEventWhenTheCommitIsDeferred()
         {
-            string path = CopyOfBasicFile();
+            string path = SystemFileTests.CopyOf("BasicFile.txt");
             var seen = new List<string>();
             using (new SystemFileExecutionContext<FileContext>(path))
             using (new SystemFileContextDeferrer<FileContext>())
@@ -92,7 +85,7 @@ namespace Elrenia.RepositoryManagement.Tests
         [Fact]
         public void ObjectFactoryPicksTheConstructorFromItsArguments()
         {
-            string path = CopyOfBasicFile();
+            string path = SystemFileTests.CopyOf("BasicFile.txt");
             using (var context = new FileContext(path))
             using (var rm = ObjectFactory.Create<BasicFileRepositoryManager>(context))
             {

@@ -16,7 +16,7 @@ namespace Elrenia.RepositoryManagement.Tests
     {
         private static readonly string FilesFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples/System File/Files");
 
-        private static string CopyOf(string shippedFile)
+        internal static string CopyOf(string shippedFile)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             File.Copy(Path.Combine(FilesFolder, shippedFile), path);
