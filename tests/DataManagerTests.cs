@@ -25,6 +25,22 @@ namespace Elrenia.RepositoryManagement.Tests
             protected override string PreDelete(string dataObject) { return null; }
         }
 
+        /// <summary>
+        /// The names of the manager's events, in the order they are raised.
+        /// </summary>
+        internal static List<string> Record<TDataObject, TDataSource>(DataManager<TDataObject, TDataSource> manager)
+            where TDataObject : class where TDataSource : class
+        {
+            var events = new List<string>();
+            manager.Creating += (sender, e) => events.Add("Creating");
+            manager.Created += (sender, e) => events.Add("Created");
+            manager.Updating += (sender, e) => events.Add("Updating");
+            manager.Updated += (sender, e) => events.Add("Updated");
+            manager.Deleting += (sender, e) => events.Add("Deleting");
+            manager.Deleted += (sender, e) => events.Add("Deleted");
+            return events;
+        }
+
         [Fact]
         public void CreatingIsRaisedBeforeAndCreatedAfterTheCommit()
         {
@@ -45,21 +61,18 @@ namespace Elrenia.RepositoryManagement.Tests
         public void NoAfterEventWhenTheCommitIsDeferred()
         {
             string path = SystemFileTests.CopyOf("BasicFile.txt");
-            var seen = new List<string>();
+            List<string> seen;
             using (new SystemFileExecutionContext<FileContext>(path))
             using (new SystemFileContextDeferrer<FileContext>())
             using (var rm = new BasicFileRepositoryManager())
             {
-                rm.Creating += (s, e) => seen.Add("creating");
-                rm.Created += (s, e) => seen.Add("created");
-                rm.Deleting += (s, e) => seen.Add("deleting");
-                rm.Deleted += (s, e) => seen.Add("deleted");
+                seen = Record(rm);
                 var line = new LineObject { Contents = "new" };
                 rm.Save(line);
                 rm.Delete(line);
                 Assert.Equal(2, SystemFileContextDeferrer<FileContext>.DeferredObjects.Count);
             }
-            Assert.Equal(new[] { "creating", "deleting" }, seen);
+            Assert.Equal(new[] { "Creating", "Deleting" }, seen);
         }
 
         [Fact]

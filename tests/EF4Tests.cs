@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Elrenia.RepositoryManagement.EntityFramework;
 using Sample.EF4.Model;
@@ -23,7 +22,7 @@ namespace Elrenia.RepositoryManagement.Tests
             using (new EntityExecutionContext<SampleDataModelEntities>())
             using (var manager = new PersonRepositoryManager())
             {
-                var events = Record(manager);
+                var events = DataManagerTests.Record(manager);
                 var person = new Person { FirstName = "Milan", LastName = _lastName };
 
                 manager.Save(person);
@@ -43,7 +42,7 @@ namespace Elrenia.RepositoryManagement.Tests
             using (new EntityExecutionContext<SampleDataModelEntities>())
             using (var manager = new PersonRepositoryManager())
             {
-                var events = Record(manager);
+                var events = DataManagerTests.Record(manager);
                 using (new EntityContextDeferrer<SampleDataModelEntities>())
                 {
                     manager.Save(new Person { FirstName = "Milan", LastName = _lastName });
@@ -64,7 +63,7 @@ namespace Elrenia.RepositoryManagement.Tests
             using (new EntityExecutionContext<SampleDataModelEntities>())
             using (var manager = new PersonRepositoryManager())
             {
-                var events = Record(manager);
+                var events = DataManagerTests.Record(manager);
                 var person = new Person { FirstName = "Milan", LastName = _lastName };
 
                 manager.Save(person, SaveMethod.ForceUpdate);
@@ -123,18 +122,6 @@ namespace Elrenia.RepositoryManagement.Tests
                 }
                 EntityRepositoryManager<Person, SampleDataModelEntities>.DeleteEntityObject(person);
             }
-        }
-
-        private static List<string> Record(PersonRepositoryManager manager)
-        {
-            var events = new List<string>();
-            manager.Creating += (sender, e) => events.Add("Creating");
-            manager.Created += (sender, e) => events.Add("Created");
-            manager.Updating += (sender, e) => events.Add("Updating");
-            manager.Updated += (sender, e) => events.Add("Updated");
-            manager.Deleting += (sender, e) => events.Add("Deleting");
-            manager.Deleted += (sender, e) => events.Add("Deleted");
-            return events;
         }
 
         /// <summary>

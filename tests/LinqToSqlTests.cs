@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Elrenia.RepositoryManagement.LinqToSql;
 using Sample.LinqToSql.Model;
@@ -25,7 +24,7 @@ namespace Elrenia.RepositoryManagement.Tests
         {
             using (var manager = new PersonRepositoryManager(new SampleDataModelClassesDataContext(ConnectionString)))
             {
-                var events = Record(manager);
+                var events = DataManagerTests.Record(manager);
                 var person = new Person { FirstName = "Marko", LastName = _lastName };
 
                 manager.Save(person, SaveMethod.Create);
@@ -46,7 +45,7 @@ namespace Elrenia.RepositoryManagement.Tests
             using (new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(ConnectionString))
             using (var manager = new PersonRepositoryManager())
             {
-                var events = Record(manager);
+                var events = DataManagerTests.Record(manager);
                 using (new LinqToSqlContextDeferrer<SampleDataModelClassesDataContext>())
                 {
                     manager.Save(new Person { FirstName = "Marko", LastName = _lastName }, SaveMethod.Create);
@@ -109,18 +108,6 @@ namespace Elrenia.RepositoryManagement.Tests
         {
             using (var context = new SampleDataModelClassesDataContext(ConnectionString))
                 return context.Persons.SingleOrDefault(p => p.LastName == _lastName);
-        }
-
-        private static List<string> Record(PersonRepositoryManager manager)
-        {
-            var events = new List<string>();
-            manager.Creating += (sender, e) => events.Add("Creating");
-            manager.Created += (sender, e) => events.Add("Created");
-            manager.Updating += (sender, e) => events.Add("Updating");
-            manager.Updated += (sender, e) => events.Add("Updated");
-            manager.Deleting += (sender, e) => events.Add("Deleting");
-            manager.Deleted += (sender, e) => events.Add("Deleted");
-            return events;
         }
     }
 }
