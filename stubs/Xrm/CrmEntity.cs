@@ -109,8 +109,7 @@ namespace Microsoft.Xrm.Client
 
 		internal object Value(string name)
 		{
-			object value;
-			return Attributes.TryGetValue(name, out value) ? value : null;
+			return Value(Attributes, name);
 		}
 
 		internal static Guid? AsId(object value)
