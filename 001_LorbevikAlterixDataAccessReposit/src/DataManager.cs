@@ -458,8 +458,10 @@ namespace Lorbevik.Alterix.DataAccess.RepositoryManagement
                     <TDataObject>.Create(outputDataObject);
                 OnMainPreOperationRaiseEvent(eventArgs);
                 DataSourceOperations(outputDataObject);
-                DataObjectCommitOperations(outputDataObject);
-                OnMainPostDataRaiseEvent(eventArgs);
+                if (DataObjectCommitOperations(outputDataObject))
+                {
+                    OnMainPostDataRaiseEvent(eventArgs);
+                }
             }
         }
 
