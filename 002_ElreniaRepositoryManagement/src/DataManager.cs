@@ -286,10 +286,11 @@ namespace Elrenia.RepositoryManagement
                 // exception at any step skips the steps after it.
                 OnMainPreOperationRaiseEvent(e);
                 DataSourceOperations(newDataObject);
-                DataObjectCommitOperations(newDataObject);
-                // On this path the post event fires even when the object was only queued for a
-                // deferred commit.
-                OnMainPostDataRaiseEvent(e);
+                // As below, the post event fires only after an immediate commit.
+                if (DataObjectCommitOperations(newDataObject))
+                {
+                    OnMainPostDataRaiseEvent(e);
+                }
             }
             else
             {

@@ -197,7 +197,7 @@ namespace Elrenia.RepositoryManagement
        // already see its result.
        preOperationObject = PreOperation(dataObject);
 
-       // In this branch the after event is raised whether the commit ran or was deferred.
+       // In both branches the after event is raised only when the commit ran, not when deferred.
        if(preOperationObject!=null)
        {
           //If the pre create>>change the data>>create it in the data source then the changes
@@ -209,8 +209,10 @@ namespace Elrenia.RepositoryManagement
           // dataObject.
           DataSourceOperations(preOperationObject);
 
-          DataObjectCommitOperations(preOperationObject);
-          OnMainPostDataRaiseEvent(e);
+          if(DataObjectCommitOperations(preOperationObject))
+          {
+            OnMainPostDataRaiseEvent(e);
+          }
 
        }
        else
