@@ -72,6 +72,8 @@ namespace Elrenia.RepositoryManagement.Tests
                 SystemFileRepositoryManager<LineObject, FileContext>.SaveLineObject(last, 1, context);
                 Assert.Throws<InvalidOperationException>(() =>
                     SystemFileRepositoryManager<LineObject, FileContext>.SaveLineObject(last, 7, context));
+                Assert.Throws<InvalidOperationException>(() =>
+                    SystemFileRepositoryManager<LineObject, FileContext>.SaveLineObject(new LineObject { Contents = "before the first" }, -1, context));
             }
             Assert.Equal(new[] { "moved", "This is the first line of the basic file.", "inserted", "This is the second line of the basic file.",
                 "This is the third line of the basic file.", "moved" }, File.ReadAllLines(path));

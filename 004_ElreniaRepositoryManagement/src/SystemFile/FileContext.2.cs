@@ -224,8 +224,8 @@ namespace Elrenia.RepositoryManagement.SystemFile
 				// Yes, throw the appropriate exception.
 				throw new ArgumentNullException("line", "Line is null.");
 			}
-			// Is the line number equal to 0?
-			if (lineNumber == 0)
+			// Is the line number not greater than 0?
+			if (lineNumber <= 0)
 			{
 				// Yes, throw the appropriate exception.
 				throw new InvalidOperationException("Line number to which to add the line object to is invalid. The line number is not greater than 0.");
@@ -336,7 +336,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
 				throw new InvalidOperationException("Invalid line number. The line number cannot exceed the actual line number count in the file.");
 			}
 			// Find the line.
-			var singleLine = (from l in _lineObjects where l.LineNumber == lineNumber - 1 select l).SingleOrDefault();
+			var singleLine = (from l in _lineObjects where l.LineNumber == lineNumber select l).SingleOrDefault();
 			// Is the line a null reference?
 			if (singleLine == null)
 			{

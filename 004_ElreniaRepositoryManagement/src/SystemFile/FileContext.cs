@@ -161,7 +161,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
          {
             throw new ArgumentNullException("line", "Line is null.");
          }
-         if (lineNumber == 0)
+         if (lineNumber <= 0)
          {
             throw new InvalidOperationException("Line number to which to add the line object to is invalid. The line number is not greater than 0.");
          }
