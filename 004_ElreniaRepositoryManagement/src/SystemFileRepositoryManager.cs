@@ -278,6 +278,8 @@ namespace Elrenia.RepositoryManagement
         /// </remarks>
         public static void SaveLineObject(TLineObject lineObject, int lineNumber, TContext context = null)
         {
+            lineObject = lineObject ?? Activator.CreateInstance<TLineObject>();
+
             ContextOperations(lineObject, context,
                 (TLineObject inLineObject, TContext inContext) =>
                 {
