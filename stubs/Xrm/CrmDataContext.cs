@@ -163,9 +163,69 @@ namespace Microsoft.Xrm.Client.Data.Services
 			var targetEntity = (CrmEntity)target;
 			State(sourceEntity);
 			var targetState = State(targetEntity);
+			var joins = Joins(sourceEntity, sourceProperty);
 
-			// The relationship's getter tells which attributes it joins on.
-			var property = FindProperty(sourceEntity.GetType(), sourceProperty, typeof(CrmAssociationSetAttribute));
+			if (joins.Length == 2)
+			{
+				var id = CrmEntity.AsId(sourceEntity.Value(joins[0]));
+				targetEntity.Attributes[joins[1]] = id.HasValue ? new CrmEntityReference(sourceEntity.LogicalName, id.Value) : null;
+				if (targetState == EntityState.Unchanged)
+				{
+					_entities[targetEntity] = EntityState.Modified;
+				}
+			}
+			else
+			{
+				_intersectRows.Add(() => CrmServer.Save(joins[2], Guid.NewGuid(), new Dictionary<string, object>
+				{
+					{ joins[0], sourceEntity.Id },
+					{ joins[3], CrmEntity.AsId(targetEntity.Value(joins[1])) }
+				}));
+			}
+		}
+
+		/// <summary>
+		/// Undoes AddLink: a 1:N link clears target's lookup; an N:N link's intersect rows are
+		/// removed at SaveChanges.
+		/// </summary>
+		public void DeleteLink(object source, string sourceProperty, object target)
+		{
+			var sourceEntity = (CrmEntity)source;
+			var targetEntity = (CrmEntity)target;
+			State(sourceEntity);
+			var targetState = State(targetEntity);
+			var joins = Joins(sourceEntity, sourceProperty);
+
+			if (joins.Length == 2)
+			{
+				targetEntity.Attributes[joins[1]] = null;
+				if (targetState == EntityState.Unchanged)
+				{
+					_entities[targetEntity] = EntityState.Modified;
+				}
+			}
+			else
+			{
+				var targetId = CrmEntity.AsId(targetEntity.Value(joins[1]));
+				_intersectRows.Add(() =>
+				{
+					foreach (var row in CrmServer.Retrieve(joins[2]).Where(row =>
+						CrmEntity.AsId(CrmEntity.Value(row.Value, joins[0])) == sourceEntity.Id &&
+						CrmEntity.AsId(CrmEntity.Value(row.Value, joins[3])) == targetId))
+					{
+						CrmServer.Delete(joins[2], row.Key);
+					}
+				});
+			}
+		}
+
+		/// <summary>
+		/// The attributes that source's relationship sourceProperty joins on, as its getter tells
+		/// them: two for 1:N, four for N:N.
+		/// </summary>
+		static string[] Joins(CrmEntity source, string sourceProperty)
+		{
+			var property = FindProperty(source.GetType(), sourceProperty, typeof(CrmAssociationSetAttribute));
 			string[] joins;
 			CrmEntity.RelationshipProbe = new string[0];
 			try
@@ -177,28 +237,11 @@ namespace Microsoft.Xrm.Client.Data.Services
 			{
 				CrmEntity.RelationshipProbe = null;
 			}
-
-			if (joins.Length == 2)
+			if (joins.Length != 2 && joins.Length != 4)
 			{
-				var id = CrmEntity.AsId(sourceEntity.Value(joins[0]));
-				targetEntity.Attributes[joins[1]] = id.HasValue ? new CrmEntityReference(sourceEntity.LogicalName, id.Value) : null;
-				if (targetState == EntityState.Unchanged)
-				{
-					_entities[targetEntity] = EntityState.Modified;
-				}
+				throw new InvalidOperationException(sourceProperty + " is not a relationship of " + source.LogicalName + ".");
 			}
-			else if (joins.Length == 4)
-			{
-				_intersectRows.Add(() => CrmServer.Save(joins[2], Guid.NewGuid(), new Dictionary<string, object>
-				{
-					{ joins[0], sourceEntity.Id },
-					{ joins[3], CrmEntity.AsId(targetEntity.Value(joins[1])) }
-				}));
-			}
-			else
-			{
-				throw new InvalidOperationException(sourceProperty + " is not a relationship of " + sourceEntity.LogicalName + ".");
-			}
+			return joins;
 		}
 
 		/// <summary>

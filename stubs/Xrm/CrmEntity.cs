@@ -239,7 +239,7 @@ namespace Microsoft.Xrm.Client
 			return Context.GetEntities<T>().AsEnumerable().Where(e => ids.Contains(AsId(e.Value(relatedKeyName)))).ToList();
 		}
 
-		static object Value(IDictionary<string, object> row, string name)
+		internal static object Value(IDictionary<string, object> row, string name)
 		{
 			object value;
 			return row.TryGetValue(name, out value) ? value : null;

@@ -28,10 +28,10 @@ namespace Elrenia.RepositoryManagement.Crm4
 	    /// <param name="context">The context to act against, or null for the one in scope</param>
 	    public static void DeleteRelationship(XrmRelationshipInfo info, TContext context = null)
 	    {
-		    // Sets the related side's reference to null, removing the link without deleting either
-		    // record.
+		    // Removes Related from Primary's relationship, the link CreateRelationship adds,
+		    // without deleting either record.
 		    PerformRelationshipOperation(info, context,
-		                                 (inInfo, inContext) => inContext.SetLink(inInfo.Related, inInfo.Name, null));
+		                                 (inInfo, inContext) => inContext.DeleteLink(inInfo.Primary, inInfo.Name, inInfo.Related));
 	    }
 
 	    /// <summary>

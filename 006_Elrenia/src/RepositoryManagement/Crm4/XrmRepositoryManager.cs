@@ -729,10 +729,10 @@ namespace Elrenia.RepositoryManagement.Crm4
         /// <param name="context">The context to act against, or null for the one in scope</param>
         public static void DeleteRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // Clearing the link sets the related side's reference to null; the related record
-            // itself is kept.
+            // Removes Related from Primary's relationship, the link CreateRelationship adds; both
+            // records are kept.
             PerformRelationshipOperation(info, context,
-                                         (inInfo, inContext) => inContext.SetLink(inInfo.Related, inInfo.Name, null));
+                                         (inInfo, inContext) => inContext.DeleteLink(inInfo.Primary, inInfo.Name, inInfo.Related));
         }
 
         /// <summary>

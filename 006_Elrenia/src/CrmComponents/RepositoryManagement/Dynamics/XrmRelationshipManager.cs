@@ -35,10 +35,10 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
         /// <remarks>A secondary call to the SaveContext method is required to commit the changes against the CRM context.</remarks>
         public static void DeleteRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // This clears Related's single reference under Name and then saves at once.
+            // This removes Related from Primary's collection under Name and then saves at once.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
-                    inContext.SetLink(inInfo.Related, inInfo.Name, null);
+                    inContext.DeleteLink(inInfo.Primary, inInfo.Name, inInfo.Related);
                 });
         }
 

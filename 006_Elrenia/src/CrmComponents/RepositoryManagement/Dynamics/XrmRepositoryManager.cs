@@ -591,9 +591,8 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
             // DeleteRelationship also saves at once, whatever its remarks say.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
-                    // Setting the link to null clears Related's reference under Name; Primary is
-                    // not used.
-                    inContext.SetLink(inInfo.Related, inInfo.Name, null);
+                    // This removes Related from Primary's collection under Name.
+                    inContext.DeleteLink(inInfo.Primary, inInfo.Name, inInfo.Related);
                 });
         }
 
