@@ -79,5 +79,28 @@ namespace Elrenia.RepositoryManagement.Tests
 				Assert.Single(new RenviFenDataContext().contacts.Where(c => c.lastname == lastName));
 			}
 		}
+
+		[Fact]
+		public void RelationshipWaitsForTheDeferrerAndCanBeDeleted()
+		{
+			var name = "Related" + Guid.NewGuid().ToString("N");
+			using (new XrmExecutionContext<RenviFenDataContext>("CRM"))
+			{
+				var newContact = new contact { firstname = "Derp", lastname = name };
+				var newAccount = new account { name = name };
+				var info = new XrmRelationshipInfo { Name = "account_contacts", Primary = newAccount, Related = newContact };
+				using (new XrmContextDeferrer<RenviFenDataContext>())
+				{
+					XrmRepositoryManager<contact, RenviFenDataContext>.SaveCrmEntityObject(newContact, SaveMethod.Create);
+					XrmRepositoryManager<account, RenviFenDataContext>.SaveCrmEntityObject(newAccount, SaveMethod.Create,
+						() => XrmRelationshipManager<RenviFenDataContext>.CreateRelationship(info));
+					Assert.Empty(new RenviFenDataContext().accounts.Where(a => a.name == name));
+				}
+				Assert.Single(new RenviFenDataContext().accounts.Single(a => a.name == name).account_contacts);
+
+				XrmRelationshipManager<RenviFenDataContext>.DeleteRelationship(info);
+				Assert.Empty(new RenviFenDataContext().accounts.Single(a => a.name == name).account_contacts);
+			}
+		}
 	}
 }

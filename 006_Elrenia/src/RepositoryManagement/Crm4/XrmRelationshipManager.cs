@@ -79,9 +79,12 @@ namespace Elrenia.RepositoryManagement.Crm4
 
 		    // The action only stages the change on the chosen context.
 		    contextAction(info, scopeContext);
-		    // Saved immediately for every call, even inside a deferrer scope, so each relationship
-		    // costs one round trip.
-		    scopeContext.SaveChanges();
+		    // Saved immediately outside a deferrer scope, so each relationship costs one round
+		    // trip; inside one the deferrer saves it on dispose.
+		    if (DataSourceDeferrer<TContext, CrmEntity>.DeferralOperation == null)
+		    {
+			    scopeContext.SaveChanges();
+		    }
 	    }
     }
 }

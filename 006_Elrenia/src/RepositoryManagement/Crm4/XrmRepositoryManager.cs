@@ -161,7 +161,8 @@ namespace Elrenia.RepositoryManagement.Crm4
             base.Save(crmEntityObject, method);
 
             // Each relationship runs through PerformRelationshipOperation, which calls SaveChanges
-            // once per link, so n relationships add n further round trips after the entity save.
+            // once per link outside a deferral, so n relationships add n further round trips after
+            // the entity save.
             foreach (var info in relationships)
             {
                 if (method.Equals(SaveMethod.Create))
@@ -408,10 +409,9 @@ namespace Elrenia.RepositoryManagement.Crm4
                               		//  Add this specific operation for Add
                               		if (method.Equals(SaveMethod.Create))
                               		{
-                              			// PerformRelationshipOperation calls SaveChanges for every
-                              			// link even while a deferral is active, so links are
-                              			// written immediately and the entity added just above is
-                              			// saved along with the first one.
+                              			// Outside a deferral PerformRelationshipOperation calls
+                              			// SaveChanges for every link, so the entity added just
+                              			// above is saved along with the first one.
                               			foreach (var info in relationships)
                               			{
                               				// The original context argument is passed, which may
@@ -432,7 +432,7 @@ namespace Elrenia.RepositoryManagement.Crm4
                               			foreach (var info in relationships)
                               			{
                               				// As with create, each link is saved at once
-                              				// regardless of any deferral.
+                              				// unless a deferral is active.
                               				PerformRelationshipOperation(info, context,
                               				                             (inInfo, inContext2) =>
                               				                             inContext2.SetLink(inInfo.Related, inInfo.Name, inInfo.Primary));
@@ -779,8 +779,11 @@ namespace Elrenia.RepositoryManagement.Crm4
 
             // The action only stages the link change.
             contextAction(info, scopeContext);
-            // Saved immediately regardless of any active deferral.
-            scopeContext.SaveChanges();
+            // Saved immediately unless a deferral is active; the deferrer saves it on dispose.
+            if (DataSourceDeferrer<TContext, CrmEntity>.DeferralOperation == null)
+            {
+                scopeContext.SaveChanges();
+            }
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using Microsoft.Xrm.Client;
 using Microsoft.Xrm.Client.Data.Services;
 using System;
 
@@ -5,7 +6,7 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
 {
     /// <summary>
     /// These are static relationship helpers for callers without a repository; each operation saves
-    /// immediately, with no deferral check.
+    /// immediately unless a deferral is active.
     /// </summary>
     public static class XrmRelationshipManager<TContext>
         where TContext : CrmDataContext, new()
@@ -35,7 +36,7 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
         /// <remarks>A secondary call to the SaveContext method is required to commit the changes against the CRM context.</remarks>
         public static void DeleteRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // This removes Related from Primary's collection under Name and then saves at once.
+            // This removes Related from Primary's collection under Name and then saves, unless deferred.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
                     inContext.DeleteLink(inInfo.Primary, inInfo.Name, inInfo.Related);
@@ -51,7 +52,7 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
         /// <remarks>A secondary call to the SaveContext method is required to commit the changes against the CRM context.</remarks>
         public static void UpdateRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // This points Related at Primary and then saves at once.
+            // This points Related at Primary and then saves, unless deferred.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
                     inContext.SetLink(inInfo.Related, inInfo.Name, inInfo.Primary);
@@ -90,7 +91,8 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
             contextAction(info, contextInstance);
 
             /* Save the performed operations to the data source. */
-            contextInstance.SaveChanges();
+            if(DataSourceDeferrer<TContext, CrmEntity>.DeferralOperation == null)
+                contextInstance.SaveChanges();
         }
     }
 }

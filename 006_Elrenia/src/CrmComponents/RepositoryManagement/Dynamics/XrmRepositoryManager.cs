@@ -320,8 +320,8 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
             if(relationships == null)
                 throw new ArgumentException("Relationships cannot be null.", "relationships");
 
-            // Each relationship call below saves the context on its own right away, so the record
-            // and its links are committed even inside a deferral scope.
+            // Each relationship call below saves the context on its own right away when no
+            // deferral scope is open.
             ContextOperations(crmEntityObject, context, (inCrmEntityObject, inContext) =>
                 {
                     if(method == SaveMethod.Create)
@@ -588,7 +588,7 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
         /// <remarks>A secondary call to the SaveContext method is required to commit the changes against the CRM context.</remarks>
         public static void DeleteRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // DeleteRelationship also saves at once, whatever its remarks say.
+            // DeleteRelationship also saves at once when no deferral scope is open, whatever its remarks say.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
                     // This removes Related from Primary's collection under Name.
@@ -605,7 +605,7 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
         /// <remarks>A secondary call to the SaveContext method is required to commit the changes against the CRM context.</remarks>
         public static void UpdateRelationship(XrmRelationshipInfo info, TContext context = null)
         {
-            // UpdateRelationship saves at once as well.
+            // UpdateRelationship saves at once as well when no deferral scope is open.
             PerformRelationshipOperation(info, context, (inInfo, inContext) =>
                 {
                     // This points Related at Primary and replaces any earlier target.
@@ -646,7 +646,8 @@ namespace Elrenia.CrmComponents.RepositoryManagement.Dynamics
             contextAction(info, contextInstance);
 
             /* Save the performed operations to the data source. */
-            contextInstance.SaveChanges();
+            if(DataSourceDeferrer<TContext, CrmEntity>.DeferralOperation == null)
+                contextInstance.SaveChanges();
         }
 
         #endregion
