@@ -50,15 +50,19 @@ namespace Elrenia.RepositoryManagement
                 throw new ArgumentNullException("entity", "Entity is null.");
 
             // The lookup compares the CLR type name with conceptual entity type names, without the
-            // namespace, and takes the first entity set found. A type with no matching set makes
-            // FirstOrDefault return null, so reading Name then throws NullReferenceException. With
-            // inheritance, the static TEntity type is matched, not the runtime type of the entity.
-            var entitySetName = context.MetadataWorkspace
+            // namespace, and takes the first entity set found, walking up the base types as needed.
+            // A type with no matching set in its hierarchy leaves the set null, so reading Name then
+            // throws NullReferenceException. With inheritance, the static TEntity type is matched,
+            // not the runtime type of the entity.
+            var entitySets = context.MetadataWorkspace
                 .GetEntityContainer(context.DefaultContainerName, DataSpace.CSpace)
-                .BaseEntitySets
-                .Where(item => item.ElementType.Name.Equals(typeof(TEntity).Name))
-                .FirstOrDefault()
-                .Name;
+                .BaseEntitySets;
+            EntitySetBase entitySet = null;
+            for (var type = typeof(TEntity); entitySet == null && type != null; type = type.BaseType)
+                entitySet = entitySets
+                    .Where(item => item.ElementType.Name.Equals(type.Name))
+                    .FirstOrDefault();
+            var entitySetName = entitySet.Name;
 
             return entitySetName;
         }
