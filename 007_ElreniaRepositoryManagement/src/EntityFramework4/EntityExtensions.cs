@@ -45,11 +45,14 @@ namespace Elrenia.RepositoryManagement.EntityFramework
                 throw new ArgumentNullException("entity", "Entity is null.");
 
             // FirstOrDefault returns null when no set in the default container has an element type
-            // with this name, and reading Name then throws NullReferenceException instead of an
-            // argument error.
-            string entitySetName = context.MetadataWorkspace.GetEntityContainer(context.DefaultContainerName, System.Data.Metadata.Edm.DataSpace.CSpace).
-                BaseEntitySets.Where(item => item.ElementType.Name.Equals(typeof(TEntity).Name)).
-                FirstOrDefault().Name;
+            // with the name of this type or one of its base types, and reading Name then throws
+            // NullReferenceException instead of an argument error.
+            System.Data.Metadata.Edm.EntityContainer container = context.MetadataWorkspace.GetEntityContainer(context.DefaultContainerName, System.Data.Metadata.Edm.DataSpace.CSpace);
+            System.Data.Metadata.Edm.EntitySetBase entitySet = null;
+            for (Type type = typeof(TEntity); entitySet == null && type != null; type = type.BaseType)
+                entitySet = container.BaseEntitySets.Where(item => item.ElementType.Name.Equals(type.Name)).FirstOrDefault();
+
+            string entitySetName = entitySet.Name;
 
             return entitySetName;
         }
