@@ -22,11 +22,12 @@ namespace Elrenia.RepositoryManagement.LinqToSql
                         // changes, with conflicts collected rather than stopping at the first one.
                         DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
                     } catch (ChangeConflictException) {
-                        // Each conflict is resolved by keeping the local values, but nothing is
-                        // resubmitted here, so the resolved rows are not written.
+                        // Each conflict is resolved by keeping the local values, and the resolved
+                        // rows are then resubmitted.
                         foreach (var change in DataSource.ChangeConflicts) {
                             change.Resolve(RefreshMode.KeepChanges);
                         }
+                        DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
                     }
                 } finally {
                     // Clearing the deferral operation before the base dispose means later saves

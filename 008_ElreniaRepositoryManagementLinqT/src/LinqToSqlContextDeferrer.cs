@@ -90,13 +90,15 @@ namespace Elrenia.RepositoryManagement.LinqToSql
                     TContext context = this.DataSource;
 
                     // KeepChanges keeps the in-memory values that were changed and refreshes the
-                    // rest from the database. No second SubmitChanges follows, so the resolved
-                    // values stay unsaved unless a later submit on this context sends them.
+                    // rest from the database. A second SubmitChanges then sends the resolved
+                    // values; a conflict there propagates to the caller.
                     foreach (ObjectChangeConflict changeConflict in context.ChangeConflicts)
                     {
                         // Refresh data member values defined in the database over the members as the exist in memory.
                         changeConflict.Resolve(RefreshMode.KeepChanges);
                     }
+
+                    context.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
                 finally
                 {
