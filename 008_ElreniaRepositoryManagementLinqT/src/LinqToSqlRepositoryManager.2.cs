@@ -200,9 +200,9 @@ namespace Elrenia.RepositoryManagement.LinqToSql
                 throw new InvalidOperationException("An instance of the object context has not been instantiated.");
             }
 
-            var queryResult = queryContext.GetTable<TDataObject>().Where(whereExpression);
-            // Each DeleteDataObject call may submit changes while this query is still being
-            // enumerated, unless a deferral is active.
+            var queryResult = queryContext.GetTable<TDataObject>().Where(whereExpression).ToList();
+            // Each DeleteDataObject call may submit changes unless a deferral is active; the
+            // results are loaded first so no query reader is open at that point.
             foreach (var obj in queryResult) {
                 DeleteDataObject(obj, queryContext);
             }
@@ -223,7 +223,7 @@ namespace Elrenia.RepositoryManagement.LinqToSql
                 throw new InvalidOperationException("An instance of the object context has not been instantiated.");
             }
 
-            var queryResult = queryContext.GetTable<TDataObject>().Select(retrieveExpression);
+            var queryResult = queryContext.GetTable<TDataObject>().Select(retrieveExpression).ToList();
             foreach (var obj in queryResult) {
                 DeleteDataObject(obj, queryContext);
             }
