@@ -60,6 +60,26 @@ namespace Elrenia.RepositoryManagement.Tests
         }
 
         [Fact]
+        public void UpdateAfterAnotherContextChangedTheRowKeepsBothChanges()
+        {
+            using (var manager = new PersonRepositoryManager(new SampleDataModelClassesDataContext(ConnectionString)))
+            {
+                var person = new Person { FirstName = "Marko", LastName = _lastName };
+                manager.Save(person, SaveMethod.Create);
+                using (var other = new SampleDataModelClassesDataContext(ConnectionString))
+                {
+                    other.Persons.Single(p => p.id == person.id).FirstName = "John";
+                    other.SubmitChanges();
+                }
+
+                person.Age = 29;
+                manager.Save(person, SaveMethod.Update);
+                Assert.Equal("John 29", Stored().FirstName + " " + Stored().Age);
+                manager.Delete(person);
+            }
+        }
+
+        [Fact]
         public void RetrieveSingleFindsByNameAndByIdAndAnotherContextDeletesWhatItFound()
         {
             Person found;

@@ -68,11 +68,11 @@ namespace Elrenia.RepositoryManagement.LinqToSql
             try {
                 DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
             } catch (ChangeConflictException) {
-                // Conflicts are resolved by keeping local values but are not resubmitted here, so
-                // the changes stay pending until the next SubmitChanges.
+                // Conflicts are resolved by keeping local values and then resubmitted.
                 foreach (var change in DataSource.ChangeConflicts) {
                     change.Resolve(RefreshMode.KeepChanges);
                 }
+                DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
         }
         /// <see cref="DataManager{TDataObject,TContext}.DataSourceCreateOperations"/>

@@ -124,10 +124,12 @@ namespace Elrenia.RepositoryManagement.LinqToSql
 
                 foreach (ObjectChangeConflict changeConflict in dataSource.ChangeConflicts)
                 {
-                    // Conflicts are resolved in memory only. They are not resubmitted here, so
-                    // those values reach the database only on a later SubmitChanges.
+                    // Conflicts are resolved in memory first, keeping local changes, and are then
+                    // resubmitted below.
                     changeConflict.Resolve(RefreshMode.KeepChanges);
                 }
+
+                dataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
         }
 
