@@ -114,7 +114,7 @@ namespace Elrenia.RepositoryManagement.Tests
                 People.DeleteDataObject(person);
                 Assert.Empty(People.Retrieve(p => p.LastName == _lastName));
 
-                // Each row is deleted and submitted while the query over the others is still read.
+                // Each row is deleted and submitted on its own.
                 foreach (var firstName in new[] { "Marko", "John", "Ivan" })
                     People.SaveDataObject(new Person { FirstName = firstName, LastName = _lastName }, SaveMethod.Create);
                 People.DeleteDataObjects(p => p.LastName == _lastName);

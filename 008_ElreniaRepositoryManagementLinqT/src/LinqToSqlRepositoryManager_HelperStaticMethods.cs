@@ -140,8 +140,8 @@ namespace Elrenia.RepositoryManagement.LinqToSql
             IQueryable<TDataObject> dataObjects = contextToUse.GetTable<TDataObject>().Where(whereExpression);
 
             // Each delete call below submits right away when no deferral is active. That means one
-            // round trip per row while the query is still being enumerated.
-            foreach (TDataObject dataObject in dataObjects)
+            // round trip per row.
+            foreach (TDataObject dataObject in dataObjects.ToList())
             {
                 DeleteDataObject(dataObject: dataObject, context: contextToUse);
             }
@@ -181,7 +181,7 @@ namespace Elrenia.RepositoryManagement.LinqToSql
             // expression returns objects that are not tracked.
             IQueryable<TDataObject> dataObjects = contextToUse.GetTable<TDataObject>().Select(retrieveExpression);
 
-            foreach (TDataObject dataObject in dataObjects)
+            foreach (TDataObject dataObject in dataObjects.ToList())
             {
                 DeleteDataObject(dataObject: dataObject, context: contextToUse);
             }
