@@ -389,7 +389,7 @@ namespace RenviFen.Xrm {
 			get {
 				return GetPropertyValue<global::System.Nullable<decimal>>("priceperunit");
 			}
-			private set {
+			set {
 				SetPropertyValue("priceperunit", value, typeof(global::Microsoft.Crm.Sdk.CrmMoney));
 			}
 		}
