@@ -10,7 +10,7 @@ using Xunit;
 namespace Elrenia.RepositoryManagement.Tests
 {
 	/// <summary>
-	/// The Crm4 repository layer (006) and its sample (010) on the in-memory CRM stand-in. The
+	/// The Crm4 repository layer and its sample on the in-memory CRM stand-in. The
 	/// execution context and the deferrer are process-wide, so these tests run one at a time.
 	/// </summary>
 	public class Crm4Tests
