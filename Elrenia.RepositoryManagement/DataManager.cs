@@ -222,11 +222,11 @@ namespace Elrenia.RepositoryManagement
           OnMainPreOperationRaiseEvent(e);
 
           DataSourceOperations(dataObject);
-          bool isInstantiated=DataObjectCommitOperations(dataObject);
+          bool isCommitted=DataObjectCommitOperations(dataObject);
 
           //The post operation event is raised only when the data object
           //was committed immediately rather than deferred.
-          if(isInstantiated)
+          if(isCommitted)
           {
             OnMainPostDataRaiseEvent(e);
           }
@@ -255,12 +255,12 @@ namespace Elrenia.RepositoryManagement
           // override returns null, so SaveMethod.None always throws unless a derived class
           // overrides it. ForceUpdate takes null as Update: it creates only what the data source
           // does not hold yet.
-          bool? isCreated=IsDataObjectInRemovedState(dataObject);
-          if(!isCreated.HasValue&&method==SaveMethod.None)
+          bool? isNew=IsDataObjectInRemovedState(dataObject);
+          if(!isNew.HasValue&&method==SaveMethod.None)
              throw new ArgumentException("The save method must be specified since the "
                    +"current data object's state cannot be determined.","method");
           else{
-            if(isCreated==true)
+            if(isNew==true)
             {
               Method=SaveMethod.Create;
               Create(dataObject);
