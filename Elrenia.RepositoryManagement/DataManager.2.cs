@@ -321,7 +321,6 @@ namespace Elrenia.RepositoryManagement
             {
                 throw new ArgumentNullException("dataObject", "Data object is null.");
             }
-            DataObjectEventArgs<TDataObject> e= DataObjectEventArgsFactory<TDataObject>.Create(dataObject);
             // None asks the object itself; an explicit Create or Update bypasses
             // IsDataObjectInRemovedState entirely.
             if (method==SaveMethod.None)

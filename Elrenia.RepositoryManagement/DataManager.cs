@@ -247,8 +247,6 @@ namespace Elrenia.RepositoryManagement
        if(dataObject==null)
           throw new ArgumentNullException("dataObject","Data object is null.");
      
-       DataObjectEventArgs<TDataObject> e=DataObjectEventArgsFactory<TDataObject>.Create(dataObject);
-       
        if(method==SaveMethod.None||method==SaveMethod.ForceUpdate)
        {
           // True leads to Create, false to Update, and null to an ArgumentException. The default
