@@ -30,8 +30,7 @@ namespace Elrenia.RepositoryManagement
      public static void Create<T>(Action<T> createdObjectCallback,
                  params object[] paramList) where T:class,new()
      {
-       T cachedObject=Create<T>(paramList);
-       createdObjectCallback(cachedObject);
+       createdObjectCallback(Create<T>(paramList));
      }
    }
 }
