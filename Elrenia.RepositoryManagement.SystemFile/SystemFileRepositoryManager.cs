@@ -122,11 +122,11 @@ namespace Elrenia.RepositoryManagement.SystemFile
          // disposed, so this reflects any deferrer open for that context type.
          return (SystemFileContextDeferrer<TContext>.DeferralOperation != null);
       }
-      protected override void DeferrerOperations(TLineObject entityObject)
+      protected override void DeferrerOperations(TLineObject lineObject)
       {
          if (IsDeferralInstanceInstantiated())
          {
-            SystemFileContextDeferrer<TContext>.DeferredObjects.Add(entityObject);
+            SystemFileContextDeferrer<TContext>.DeferredObjects.Add(lineObject);
          }
       }
 
@@ -306,7 +306,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
       /// Resolves the context, applies the change in memory, then saves the whole file or hands the
       /// object to the deferrer. If SaveChanges throws, the in-memory change stays applied.
       /// </summary>
-      private static void ContextOperations(TLineObject entityObject, TContext context, Action<TLineObject, TContext> contextAction)
+      private static void ContextOperations(TLineObject lineObject, TContext context, Action<TLineObject, TContext> contextAction)
       {
          TContext tempContext;
          if (context != null)
@@ -334,14 +334,14 @@ namespace Elrenia.RepositoryManagement.SystemFile
          bool isDeferringOps = (SystemFileContextDeferrer<TContext>.DeferralOperation != null);
          try
          {
-            contextAction.Invoke(entityObject, tempContext);
+            contextAction.Invoke(lineObject, tempContext);
             if (!isDeferringOps)
             {
                tempContext.SaveChanges();
             }
             else
             {
-               SystemFileContextDeferrer<TContext>.DeferredObjects.Add(entityObject);
+               SystemFileContextDeferrer<TContext>.DeferredObjects.Add(lineObject);
             }
          }
          catch

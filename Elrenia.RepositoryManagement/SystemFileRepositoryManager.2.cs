@@ -224,14 +224,14 @@ namespace Elrenia.RepositoryManagement
         /// Used to perform other operations based upon the current state of the oeprations and
         /// the derived class.
         /// </summary>
-        /// <param name="entityObject">The object in the current operation.</param>
-        protected override void DeferrerOperations(TLineObject entityObject)
+        /// <param name="lineObject">The object in the current operation.</param>
+        protected override void DeferrerOperations(TLineObject lineObject)
         {
             if (this.IsDeferralInstanceInstantiated())
             {
                 // Objects are only queued while a deferrer is open; without one the change is
                 // saved directly and nothing is tracked.
-                DataSourceDeferrer<TContext, LineObject>.DeferredObjects.Add(entityObject);
+                DataSourceDeferrer<TContext, LineObject>.DeferredObjects.Add(lineObject);
             }
         }
         #endregion
@@ -443,10 +443,10 @@ namespace Elrenia.RepositoryManagement
         /// <summary>
         /// Used for peforming SystemFile based operations.
         /// </summary>
-        /// <param name="entityObject">The object in the current operation.</param>
+        /// <param name="lineObject">The object in the current operation.</param>
         /// <param name="context">The object context to use for the operations.</param>
         /// <param name="contextAction">The action to perform on the context.</param>
-        static void ContextOperations(TLineObject entityObject, TContext context,
+        static void ContextOperations(TLineObject lineObject, TContext context,
             Action<TLineObject, TContext> contextAction)
         {
             var inContext = default(TContext);
@@ -473,7 +473,7 @@ namespace Elrenia.RepositoryManagement
             {
                 // Any exception from the action leaves the file unsaved and nothing queued,
                 // because both steps come after it.
-                contextAction(entityObject, inContext);
+                contextAction(lineObject, inContext);
 
                 if (!deferralOperation)
                 {
@@ -484,7 +484,7 @@ namespace Elrenia.RepositoryManagement
                 {
                     // With a deferrer the save waits until the deferrer is disposed; the object is
                     // only recorded here.
-                    DataSourceDeferrer<TContext, LineObject>.DeferredObjects.Add(entityObject);
+                    DataSourceDeferrer<TContext, LineObject>.DeferredObjects.Add(lineObject);
                 }
             }
             catch
