@@ -38,8 +38,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
             }
             try
             {
-               TContext tempContext = DataSource;
-               tempContext.SaveChanges();
+               DataSource.SaveChanges();
             }
             finally
             {

@@ -45,8 +45,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
             // Cleared before the file context is disposed, so no new work picks up a context that
             // is being torn down.
             ExecutionContext = null;
-            TContext handle = DataSource;
-            handle.Dispose();
+            DataSource.Dispose();
             base.Dispose(disposing);
          }
       }

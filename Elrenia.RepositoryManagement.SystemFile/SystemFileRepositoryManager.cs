@@ -54,8 +54,7 @@ namespace Elrenia.RepositoryManagement.SystemFile
             }
             if (DisposeDataSource)
             {
-               TContext tempContext = DataSource;
-               tempContext.Dispose();
+               DataSource.Dispose();
             }
             base.Dispose(disposing);
          }
@@ -68,23 +67,19 @@ namespace Elrenia.RepositoryManagement.SystemFile
       /// </summary>
       protected override void Commit(TLineObject lineObject = null)
       {
-         TContext dataContext = DataSource;
-         dataContext.SaveChanges();
+         DataSource.SaveChanges();
       }
       protected override void DataSourceCreateOperations(TLineObject lineObject)
       {
-         TContext dataContext = DataSource;
-         dataContext.AddObject(lineObject);
+         DataSource.AddObject(lineObject);
       }
       protected override void DataSourceUpdateOperations(TLineObject lineObject)
       {
-         TContext dataContext = DataSource;
-         dataContext.UpdateObject(lineObject);
+         DataSource.UpdateObject(lineObject);
       }
       protected override void DataSourceDeleteOperations(TLineObject lineObject)
       {
-         TContext dataContext = DataSource;
-         dataContext.DeleteObject(lineObject);
+         DataSource.DeleteObject(lineObject);
       } 
       #endregion
       #region Pre-operation overrides
