@@ -75,17 +75,14 @@ namespace Elrenia.RepositoryManagement.LinqToSql
 
                 if (base.DisposeDataSource)
                 {
-                    TContext localDataSource = this.DataSource;
                     // Close is called only on an open connection, but Dispose always runs after
                     // it.
-                    if (localDataSource.Connection.State == ConnectionState.Open)
+                    if (this.DataSource.Connection.State == ConnectionState.Open)
                     {
-                        localDataSource = this.DataSource;
-                        localDataSource.Connection.Close();
+                        this.DataSource.Connection.Close();
                     }
 
-                    localDataSource = this.DataSource;
-                    localDataSource.Dispose();
+                    this.DataSource.Dispose();
                 }
                 base.Dispose(disposing);
             }
@@ -113,10 +110,9 @@ namespace Elrenia.RepositoryManagement.LinqToSql
         {
             try
             {
-                TContext dataSource = this.DataSource;
                 // ContinueOnConflict collects all conflicts before throwing, so the loop below can
                 // resolve each one.
-                dataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
+                this.DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException)
             {
@@ -228,9 +224,8 @@ namespace Elrenia.RepositoryManagement.LinqToSql
         {
             get
             {
-                TContext dataSource = base.DataSource;
                 // GetTable throws if TDataObject is not a mapped entity of TContext.
-                return dataSource.GetTable<TDataObject>();
+                return base.DataSource.GetTable<TDataObject>();
             }
         }
 
