@@ -78,18 +78,13 @@ namespace Elrenia.RepositoryManagement.LinqToSql
                 DataSourceExecutionContext<TContext>.ExecutionContext = null;
                 try
                 {
-                    TContext localDataSource = this.DataSource;
-
                     // The context is closed and disposed only when its connection is currently
                     // open. A context whose connection was never opened, or was already closed, is
                     // left undisposed here.
-                    if (localDataSource.Connection.State == ConnectionState.Open)
+                    if (this.DataSource.Connection.State == ConnectionState.Open)
                     {
-                        localDataSource = this.DataSource;
-                        localDataSource.Connection.Close();
-
-                        localDataSource = this.DataSource;
-                        localDataSource.Dispose();
+                        this.DataSource.Connection.Close();
+                        this.DataSource.Dispose();
                     }
                 }
                 finally
