@@ -79,11 +79,10 @@ namespace Elrenia.RepositoryManagement.LinqToSql
 
                 try
                 {
-                    TContext context = this.DataSource;
                     // ContinueOnConflict makes LINQ to SQL attempt every pending change and gather
                     // all optimistic-concurrency conflicts before throwing, so ChangeConflicts
                     // below lists every conflicting object rather than just the first.
-                    context.SubmitChanges(ConflictMode.ContinueOnConflict);
+                    this.DataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
                 catch (ChangeConflictException)
                 {
