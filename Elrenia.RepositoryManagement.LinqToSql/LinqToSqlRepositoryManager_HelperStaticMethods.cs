@@ -67,8 +67,7 @@ namespace Elrenia.RepositoryManagement.LinqToSql
 
             // The result is a deferred query. It runs only when enumerated, and it needs the
             // context to still be undisposed at that point.
-            IQueryable<TDataObject> dataObjects = contextToUse.GetTable<TDataObject>().Where(whereExpression);
-            return dataObjects;
+            return contextToUse.GetTable<TDataObject>().Where(whereExpression);
         }
 
         /// <summary>
@@ -103,8 +102,7 @@ namespace Elrenia.RepositoryManagement.LinqToSql
 
             // Here the expression is a projection, not a filter, so every row of the table is
             // returned, mapped through the expression.
-            IQueryable<TDataObject> dataObjects = contextToUse.GetTable<TDataObject>().Select(retrieveExpression);
-            return dataObjects;
+            return contextToUse.GetTable<TDataObject>().Select(retrieveExpression);
         }
 
         /// <summary>
