@@ -84,7 +84,7 @@ namespace Stubs.SqlServer
         {
             var command = new SqlServerCommand { CommandText = CommandText, CommandType = CommandType, Connection = _connection, Transaction = _transaction };
             foreach (SqliteParameter parameter in _sqlite.Parameters)
-                command.Parameters.Add(((ICloneable)parameter).Clone());
+                command.Parameters.Add(parameter.Clone());
             return command;
         }
 
