@@ -102,7 +102,7 @@ namespace Sample.Run
                 rm.Deleting += (s, e) => { System.Console.WriteLine("Line: " + e.DataObject.Contents + " deleting."); };
 
                 //Can even retrieve using the strongly typed methods
-                l = ((BasicFileRepositoryManager)rm).RetrieveSingle(1);
+                l = rm.RetrieveSingle(1);
                 System.Console.WriteLine("Contents of retrieved line: " + l.Contents);
 
                 LineObject newLine = new LineObject();
