@@ -93,8 +93,7 @@ namespace Sample.Run.LinqToSql
             // A person loaded through another data context is looked up again by id, so the
             // instance returned comes from this manager's own context. If the id is not found the
             // lookup returns null.
-            Person p = this.RetrieveSingle((object)dataObject.id);
-            return p;
+            return this.RetrieveSingle(dataObject.id);
         }
 
         #endregion
