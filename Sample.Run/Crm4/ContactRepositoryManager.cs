@@ -53,9 +53,7 @@ namespace Sample.Run.Crm4
 
         public contact RetrieveByName(string firstName, string lastName)
         {
-            IQueryable<contact> queryable = this.DataSource.contacts;
-
-            var results = from c in queryable
+            var results = from c in this.DataSource.contacts
                           where c.firstname == firstName && c.lastname == lastName
                           select c;
             
