@@ -17,12 +17,12 @@ namespace Sample.Run
             using (new XrmExecutionContext<RenviFenDataContext>("CRM"))
             {
                 // Cleanup
-                var ToBeDeleted = XrmRepositoryManager<account, RenviFenDataContext>.Retrieve(
+                var toBeDeleted = XrmRepositoryManager<account, RenviFenDataContext>.Retrieve(
                     a => a.name == "Derp Incorporated").SingleOrDefault();
 
-                if (ToBeDeleted != null)
+                if (toBeDeleted != null)
                 {
-                    XrmRepositoryManager<account, RenviFenDataContext>.DeleteCrmEntityObject(ToBeDeleted);
+                    XrmRepositoryManager<account, RenviFenDataContext>.DeleteCrmEntityObject(toBeDeleted);
                 }
 
                 // Create a deferral context - any CreateCrmEntityObject calls will be deferred until the deferrer exits
