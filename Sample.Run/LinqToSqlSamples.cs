@@ -21,7 +21,7 @@ namespace Sample.Run
         public static void Run()
         {
             // get connection string from app.config file
-            string Cs = ConfigurationManager.ConnectionStrings["SampleDataModelClasses"].ToString();
+            string connectionString = ConfigurationManager.ConnectionStrings["SampleDataModelClasses"].ToString();
 
             // The purge below runs first so that the counts printed by later examples are not
             // inflated by rows left over from an earlier run.
@@ -30,7 +30,7 @@ namespace Sample.Run
             #region Purge Data from Previous Samples
 
             // purge the last examples data
-            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(Cs))
+            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(connectionString))
                 PersonRepositoryManager.DeleteDataObjects(p => p, null);
 
             #endregion
@@ -42,7 +42,7 @@ namespace Sample.Run
             Console.WriteLine("Example: #1 ------------------------------------------");
 
             // data context
-            SampleDataModelClassesDataContext ddbc = new SampleDataModelClassesDataContext(Cs);
+            SampleDataModelClassesDataContext ddbc = new SampleDataModelClassesDataContext(connectionString);
             // Disposing the manager ends the use of the private context created just above.
             using (PersonRepositoryManager manager = new PersonRepositoryManager(ddbc))
             {
@@ -71,7 +71,7 @@ namespace Sample.Run
 
             Console.WriteLine("\n\nExample: #2 ------------------------------------------");
 
-            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(Cs))
+            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(connectionString))
             {
                 // The parameterless manager takes no context of its own and works inside the
                 // execution context opened just above.
@@ -107,7 +107,7 @@ namespace Sample.Run
             // Saves made inside the deferrer are held back until it is disposed.
             Console.WriteLine("\n\nExample: #3 ------------------------------------------");
 
-            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(Cs))
+            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(connectionString))
             {
                 Person p1;
                 Person p2;
@@ -166,7 +166,7 @@ namespace Sample.Run
             // through a separate session below.
             Person m;
 
-            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(Cs))
+            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(connectionString))
             {
                 using (PersonRepositoryManager manager4 = new PersonRepositoryManager())
                 {
@@ -188,7 +188,7 @@ namespace Sample.Run
 
             // This manager owns a new private context, so the person it deletes was loaded by a
             // different context; PreDelete looks the row up again by id.
-            using (PersonRepositoryManager manager6 = new PersonRepositoryManager(new SampleDataModelClassesDataContext(Cs)))
+            using (PersonRepositoryManager manager6 = new PersonRepositoryManager(new SampleDataModelClassesDataContext(connectionString)))
             {
                 //subscribe to 'deleted' events 
                 manager6.Deleted += manager_LinqToSqlDeleted;
@@ -209,7 +209,7 @@ namespace Sample.Run
             pe.LastName = "Petrovic";
 
             // use static class methods to create and delete single DataObject instance
-            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(Cs))
+            using (LinqToSqlExecutionContext<SampleDataModelClassesDataContext> context = new LinqToSqlExecutionContext<SampleDataModelClassesDataContext>(connectionString))
             {
                 // The static calls are given null for their last argument and run inside the
                 // execution context opened above.
