@@ -34,10 +34,10 @@ namespace Elrenia.RepositoryManagement.Crm4
         {
             // The key uses the type's short name, lowercased, so a type Account gives
             // adxdependency:crm:entity:account; the namespace is ignored.
-            string fetchXml = string.Format(format, typeof(TCrmEntityObject).Name).ToLower();
+            string key = string.Format(format, typeof(TCrmEntityObject).Name).ToLower();
             BaseCache cache = CacheManager.GetBaseCache();
 
-            cache.Remove(fetchXml);
+            cache.Remove(key);
         }
 
         public void Dispose()
