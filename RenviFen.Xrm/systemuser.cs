@@ -75,7 +75,7 @@ namespace RenviFen.Xrm {
 			// Picklist fields surface as a nullable int holding the option value. The display text
 			// is read separately through the matching Label property.
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("accessmode")));
+				return this.GetPropertyValue<System.Nullable<int>>("accessmode");
 			}
 			set {
 				// The third argument names the SDK wrapper type the value is stored as. Changing
@@ -93,14 +93,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("accessmode")]
 		public string accessmodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("accessmode")));
+				return this.GetPropertyLabel("accessmode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("activedirectoryguid")]
 		public System.Nullable<System.Guid> activedirectoryguid {
 			get {
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("activedirectoryguid")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("activedirectoryguid");
 			}
 			// Private setter: this field is exposed for reading and queries only. Callers cannot
 			// assign it through this class.
@@ -112,7 +112,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_addressid")]
 		public System.Nullable<System.Guid> address1_addressid {
 			get {
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("address1_addressid")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("address1_addressid");
 			}
 			// Address ids are stored as a Key, not a Lookup, so no target entity name is passed.
 			set {
@@ -123,7 +123,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_addresstypecode", "address1_addresstypecodeLabel")]
 		public System.Nullable<int> address1_addresstypecode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address1_addresstypecode")));
+				return this.GetPropertyValue<System.Nullable<int>>("address1_addresstypecode");
 			}
 			set {
 				this.SetPropertyValue("address1_addresstypecode", value, typeof(Microsoft.Crm.Sdk.Picklist));
@@ -133,14 +133,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("address1_addresstypecode")]
 		public string address1_addresstypecodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("address1_addresstypecode")));
+				return this.GetPropertyLabel("address1_addresstypecode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_city")]
 		public string address1_city {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_city")));
+				return this.GetPropertyValue<string>("address1_city");
 			}
 			set {
 				this.SetPropertyValue("address1_city", value, typeof(string));
@@ -150,7 +150,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_country")]
 		public string address1_country {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_country")));
+				return this.GetPropertyValue<string>("address1_country");
 			}
 			set {
 				this.SetPropertyValue("address1_country", value, typeof(string));
@@ -160,7 +160,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_county")]
 		public string address1_county {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_county")));
+				return this.GetPropertyValue<string>("address1_county");
 			}
 			set {
 				this.SetPropertyValue("address1_county", value, typeof(string));
@@ -170,7 +170,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_fax")]
 		public string address1_fax {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_fax")));
+				return this.GetPropertyValue<string>("address1_fax");
 			}
 			set {
 				this.SetPropertyValue("address1_fax", value, typeof(string));
@@ -180,7 +180,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_latitude")]
 		public System.Nullable<double> address1_latitude {
 			get {
-				return ((System.Nullable<double>)(this.GetPropertyValue<System.Nullable<double>>("address1_latitude")));
+				return this.GetPropertyValue<System.Nullable<double>>("address1_latitude");
 			}
 			set {
 				// Coordinates are kept as CrmFloat. A null value passes straight through the
@@ -192,7 +192,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_line1")]
 		public string address1_line1 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_line1")));
+				return this.GetPropertyValue<string>("address1_line1");
 			}
 			set {
 				this.SetPropertyValue("address1_line1", value, typeof(string));
@@ -202,7 +202,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_line2")]
 		public string address1_line2 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_line2")));
+				return this.GetPropertyValue<string>("address1_line2");
 			}
 			set {
 				this.SetPropertyValue("address1_line2", value, typeof(string));
@@ -212,7 +212,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_line3")]
 		public string address1_line3 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_line3")));
+				return this.GetPropertyValue<string>("address1_line3");
 			}
 			set {
 				this.SetPropertyValue("address1_line3", value, typeof(string));
@@ -222,7 +222,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_longitude")]
 		public System.Nullable<double> address1_longitude {
 			get {
-				return ((System.Nullable<double>)(this.GetPropertyValue<System.Nullable<double>>("address1_longitude")));
+				return this.GetPropertyValue<System.Nullable<double>>("address1_longitude");
 			}
 			set {
 				this.SetPropertyValue("address1_longitude", value, typeof(Microsoft.Crm.Sdk.CrmFloat));
@@ -232,7 +232,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_name")]
 		public string address1_name {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_name")));
+				return this.GetPropertyValue<string>("address1_name");
 			}
 			set {
 				this.SetPropertyValue("address1_name", value, typeof(string));
@@ -242,7 +242,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_postalcode")]
 		public string address1_postalcode {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_postalcode")));
+				return this.GetPropertyValue<string>("address1_postalcode");
 			}
 			set {
 				this.SetPropertyValue("address1_postalcode", value, typeof(string));
@@ -252,7 +252,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_postofficebox")]
 		public string address1_postofficebox {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_postofficebox")));
+				return this.GetPropertyValue<string>("address1_postofficebox");
 			}
 			set {
 				this.SetPropertyValue("address1_postofficebox", value, typeof(string));
@@ -262,7 +262,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_shippingmethodcode", "address1_shippingmethodcodeLabel")]
 		public System.Nullable<int> address1_shippingmethodcode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address1_shippingmethodcode")));
+				return this.GetPropertyValue<System.Nullable<int>>("address1_shippingmethodcode");
 			}
 			set {
 				this.SetPropertyValue("address1_shippingmethodcode", value, typeof(Microsoft.Crm.Sdk.Picklist));
@@ -272,14 +272,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("address1_shippingmethodcode")]
 		public string address1_shippingmethodcodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("address1_shippingmethodcode")));
+				return this.GetPropertyLabel("address1_shippingmethodcode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_stateorprovince")]
 		public string address1_stateorprovince {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_stateorprovince")));
+				return this.GetPropertyValue<string>("address1_stateorprovince");
 			}
 			set {
 				this.SetPropertyValue("address1_stateorprovince", value, typeof(string));
@@ -289,7 +289,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_telephone1")]
 		public string address1_telephone1 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_telephone1")));
+				return this.GetPropertyValue<string>("address1_telephone1");
 			}
 			set {
 				this.SetPropertyValue("address1_telephone1", value, typeof(string));
@@ -299,7 +299,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_telephone2")]
 		public string address1_telephone2 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_telephone2")));
+				return this.GetPropertyValue<string>("address1_telephone2");
 			}
 			set {
 				this.SetPropertyValue("address1_telephone2", value, typeof(string));
@@ -309,7 +309,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_telephone3")]
 		public string address1_telephone3 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_telephone3")));
+				return this.GetPropertyValue<string>("address1_telephone3");
 			}
 			set {
 				this.SetPropertyValue("address1_telephone3", value, typeof(string));
@@ -319,7 +319,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_upszone")]
 		public string address1_upszone {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address1_upszone")));
+				return this.GetPropertyValue<string>("address1_upszone");
 			}
 			set {
 				this.SetPropertyValue("address1_upszone", value, typeof(string));
@@ -329,7 +329,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address1_utcoffset")]
 		public System.Nullable<int> address1_utcoffset {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address1_utcoffset")));
+				return this.GetPropertyValue<System.Nullable<int>>("address1_utcoffset");
 			}
 			set {
 				// The UTC offset is a plain CrmNumber integer, not a picklist, so it has no Label
@@ -341,7 +341,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_addressid")]
 		public System.Nullable<System.Guid> address2_addressid {
 			get {
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("address2_addressid")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("address2_addressid");
 			}
 			set {
 				// Same Key storage as address1_addressid. Each of the two address blocks carries
@@ -353,7 +353,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_addresstypecode", "address2_addresstypecodeLabel")]
 		public System.Nullable<int> address2_addresstypecode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address2_addresstypecode")));
+				return this.GetPropertyValue<System.Nullable<int>>("address2_addresstypecode");
 			}
 			set {
 				this.SetPropertyValue("address2_addresstypecode", value, typeof(Microsoft.Crm.Sdk.Picklist));
@@ -363,14 +363,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("address2_addresstypecode")]
 		public string address2_addresstypecodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("address2_addresstypecode")));
+				return this.GetPropertyLabel("address2_addresstypecode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_city")]
 		public string address2_city {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_city")));
+				return this.GetPropertyValue<string>("address2_city");
 			}
 			set {
 				this.SetPropertyValue("address2_city", value, typeof(string));
@@ -380,7 +380,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_country")]
 		public string address2_country {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_country")));
+				return this.GetPropertyValue<string>("address2_country");
 			}
 			set {
 				this.SetPropertyValue("address2_country", value, typeof(string));
@@ -390,7 +390,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_county")]
 		public string address2_county {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_county")));
+				return this.GetPropertyValue<string>("address2_county");
 			}
 			set {
 				this.SetPropertyValue("address2_county", value, typeof(string));
@@ -400,7 +400,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_fax")]
 		public string address2_fax {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_fax")));
+				return this.GetPropertyValue<string>("address2_fax");
 			}
 			set {
 				this.SetPropertyValue("address2_fax", value, typeof(string));
@@ -410,7 +410,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_latitude")]
 		public System.Nullable<double> address2_latitude {
 			get {
-				return ((System.Nullable<double>)(this.GetPropertyValue<System.Nullable<double>>("address2_latitude")));
+				return this.GetPropertyValue<System.Nullable<double>>("address2_latitude");
 			}
 			set {
 				this.SetPropertyValue("address2_latitude", value, typeof(Microsoft.Crm.Sdk.CrmFloat));
@@ -420,7 +420,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_line1")]
 		public string address2_line1 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_line1")));
+				return this.GetPropertyValue<string>("address2_line1");
 			}
 			set {
 				this.SetPropertyValue("address2_line1", value, typeof(string));
@@ -430,7 +430,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_line2")]
 		public string address2_line2 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_line2")));
+				return this.GetPropertyValue<string>("address2_line2");
 			}
 			set {
 				this.SetPropertyValue("address2_line2", value, typeof(string));
@@ -440,7 +440,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_line3")]
 		public string address2_line3 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_line3")));
+				return this.GetPropertyValue<string>("address2_line3");
 			}
 			set {
 				this.SetPropertyValue("address2_line3", value, typeof(string));
@@ -450,7 +450,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_longitude")]
 		public System.Nullable<double> address2_longitude {
 			get {
-				return ((System.Nullable<double>)(this.GetPropertyValue<System.Nullable<double>>("address2_longitude")));
+				return this.GetPropertyValue<System.Nullable<double>>("address2_longitude");
 			}
 			set {
 				this.SetPropertyValue("address2_longitude", value, typeof(Microsoft.Crm.Sdk.CrmFloat));
@@ -460,7 +460,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_name")]
 		public string address2_name {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_name")));
+				return this.GetPropertyValue<string>("address2_name");
 			}
 			set {
 				this.SetPropertyValue("address2_name", value, typeof(string));
@@ -470,7 +470,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_postalcode")]
 		public string address2_postalcode {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_postalcode")));
+				return this.GetPropertyValue<string>("address2_postalcode");
 			}
 			set {
 				this.SetPropertyValue("address2_postalcode", value, typeof(string));
@@ -480,7 +480,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_postofficebox")]
 		public string address2_postofficebox {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_postofficebox")));
+				return this.GetPropertyValue<string>("address2_postofficebox");
 			}
 			set {
 				this.SetPropertyValue("address2_postofficebox", value, typeof(string));
@@ -490,7 +490,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_shippingmethodcode", "address2_shippingmethodcodeLabel")]
 		public System.Nullable<int> address2_shippingmethodcode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address2_shippingmethodcode")));
+				return this.GetPropertyValue<System.Nullable<int>>("address2_shippingmethodcode");
 			}
 			set {
 				this.SetPropertyValue("address2_shippingmethodcode", value, typeof(Microsoft.Crm.Sdk.Picklist));
@@ -500,14 +500,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("address2_shippingmethodcode")]
 		public string address2_shippingmethodcodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("address2_shippingmethodcode")));
+				return this.GetPropertyLabel("address2_shippingmethodcode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_stateorprovince")]
 		public string address2_stateorprovince {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_stateorprovince")));
+				return this.GetPropertyValue<string>("address2_stateorprovince");
 			}
 			set {
 				this.SetPropertyValue("address2_stateorprovince", value, typeof(string));
@@ -517,7 +517,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_telephone1")]
 		public string address2_telephone1 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_telephone1")));
+				return this.GetPropertyValue<string>("address2_telephone1");
 			}
 			set {
 				this.SetPropertyValue("address2_telephone1", value, typeof(string));
@@ -527,7 +527,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_telephone2")]
 		public string address2_telephone2 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_telephone2")));
+				return this.GetPropertyValue<string>("address2_telephone2");
 			}
 			set {
 				this.SetPropertyValue("address2_telephone2", value, typeof(string));
@@ -537,7 +537,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_telephone3")]
 		public string address2_telephone3 {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_telephone3")));
+				return this.GetPropertyValue<string>("address2_telephone3");
 			}
 			set {
 				this.SetPropertyValue("address2_telephone3", value, typeof(string));
@@ -547,7 +547,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_upszone")]
 		public string address2_upszone {
 			get {
-				return ((string)(this.GetPropertyValue<string>("address2_upszone")));
+				return this.GetPropertyValue<string>("address2_upszone");
 			}
 			set {
 				this.SetPropertyValue("address2_upszone", value, typeof(string));
@@ -557,7 +557,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("address2_utcoffset")]
 		public System.Nullable<int> address2_utcoffset {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("address2_utcoffset")));
+				return this.GetPropertyValue<System.Nullable<int>>("address2_utcoffset");
 			}
 			set {
 				this.SetPropertyValue("address2_utcoffset", value, typeof(Microsoft.Crm.Sdk.CrmNumber));
@@ -570,7 +570,7 @@ namespace RenviFen.Xrm {
 				// The second argument names the entity the lookup points at. It must match the
 				// target given to the setter below, or reads and writes would disagree on the
 				// related type.
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("businessunitid", "businessunit")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("businessunitid", "businessunit");
 			}
 			set {
 				// Lookup writes pass the target entity name so the stored reference carries its
@@ -590,7 +590,7 @@ namespace RenviFen.Xrm {
 			get {
 				// The first argument is the lookup field on this record. The second is the key
 				// field on the related businessunit that it matches.
-				return ((RenviFen.Xrm.businessunit)(this.GetRelatedEntity<RenviFen.Xrm.businessunit>("businessunitid", "businessunitid")));
+				return this.GetRelatedEntity<RenviFen.Xrm.businessunit>("businessunitid", "businessunitid");
 			}
 			set {
 				// Setting the related object writes the same businessunitid field as the id
@@ -602,7 +602,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("businessunitid")]
 		public string businessunitidLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("businessunitid")));
+				return this.GetPropertyLabel("businessunitid");
 			}
 		}
 		
@@ -611,7 +611,7 @@ namespace RenviFen.Xrm {
 			get {
 				// Calendar lookup, resolved against the calendar entity. This follows the same
 				// pattern as businessunitid.
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("calendarid", "calendar")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("calendarid", "calendar");
 			}
 			set {
 				this.SetPropertyValue("calendarid", value, typeof(Microsoft.Crm.Sdk.Lookup), "calendar");
@@ -622,7 +622,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmAssociationAttribute("calendar_system_users")]
 		public RenviFen.Xrm.calendar calendar_system_users {
 			get {
-				return ((RenviFen.Xrm.calendar)(this.GetRelatedEntity<RenviFen.Xrm.calendar>("calendarid", "calendarid")));
+				return this.GetRelatedEntity<RenviFen.Xrm.calendar>("calendarid", "calendarid");
 			}
 			set {
 				// Shares the calendarid field with the id property, so assigning either one
@@ -634,7 +634,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("calendarid")]
 		public string calendaridLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("calendarid")));
+				return this.GetPropertyLabel("calendarid");
 			}
 		}
 		
@@ -643,7 +643,7 @@ namespace RenviFen.Xrm {
 			get {
 				// createdby points at another systemuser, so the lookup target is this class's own
 				// logical name.
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("createdby", _logicalName)));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("createdby", _logicalName);
 			}
 			private set {
 				// Private, like the other audit fields. It can be read and queried but not set by
@@ -658,7 +658,7 @@ namespace RenviFen.Xrm {
 			// Self-referencing navigation. The related record is matched on its primary key,
 			// systemuserid.
 			get {
-				return ((RenviFen.Xrm.systemuser)(this.GetRelatedEntity<RenviFen.Xrm.systemuser>("createdby", _primaryKeyLogicalName)));
+				return this.GetRelatedEntity<RenviFen.Xrm.systemuser>("createdby", _primaryKeyLogicalName);
 			}
 			private set {
 				// Private, so the creator link cannot be reassigned through this class.
@@ -669,14 +669,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("createdby")]
 		public string createdbyLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("createdby")));
+				return this.GetPropertyLabel("createdby");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("createdon")]
 		public System.Nullable<System.DateTime> createdon {
 			get {
-				return ((System.Nullable<System.DateTime>)(this.GetPropertyValue<System.Nullable<System.DateTime>>("createdon")));
+				return this.GetPropertyValue<System.Nullable<System.DateTime>>("createdon");
 			}
 			private set {
 				// Private setter for the creation timestamp, stored as CrmDateTime.
@@ -687,7 +687,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("deletionstatecode")]
 		public System.Nullable<int> deletionstatecode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("deletionstatecode")));
+				return this.GetPropertyValue<System.Nullable<int>>("deletionstatecode");
 			}
 			private set {
 				// Private, so this field cannot be assigned through the entity. A null result
@@ -699,7 +699,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("disabledreason")]
 		public string disabledreason {
 			get {
-				return ((string)(this.GetPropertyValue<string>("disabledreason")));
+				return this.GetPropertyValue<string>("disabledreason");
 			}
 			private set {
 				// Read-only through this class, like isdisabled further down.
@@ -710,7 +710,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("displayinserviceviews")]
 		public System.Nullable<bool> displayinserviceviews {
 			get {
-				return ((System.Nullable<bool>)(this.GetPropertyValue<System.Nullable<bool>>("displayinserviceviews")));
+				return this.GetPropertyValue<System.Nullable<bool>>("displayinserviceviews");
 			}
 			set {
 				// Nullable bool over CrmBoolean. Null means no value, which is distinct from
@@ -722,7 +722,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("domainname")]
 		public string domainname {
 			get {
-				return ((string)(this.GetPropertyValue<string>("domainname")));
+				return this.GetPropertyValue<string>("domainname");
 			}
 			set {
 				// A plain string with no format check here. Any validation happens wherever the
@@ -734,7 +734,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("employeeid")]
 		public string employeeid {
 			get {
-				return ((string)(this.GetPropertyValue<string>("employeeid")));
+				return this.GetPropertyValue<string>("employeeid");
 			}
 			set {
 				this.SetPropertyValue("employeeid", value, typeof(string));
@@ -744,7 +744,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("firstname")]
 		public string firstname {
 			get {
-				return ((string)(this.GetPropertyValue<string>("firstname")));
+				return this.GetPropertyValue<string>("firstname");
 			}
 			set {
 				this.SetPropertyValue("firstname", value, typeof(string));
@@ -754,7 +754,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("fullname")]
 		public string fullname {
 			get {
-				return ((string)(this.GetPropertyValue<string>("fullname")));
+				return this.GetPropertyValue<string>("fullname");
 			}
 			// fullname has a private setter, so callers set firstname, middlename and lastname
 			// instead.
@@ -766,7 +766,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("governmentid")]
 		public string governmentid {
 			get {
-				return ((string)(this.GetPropertyValue<string>("governmentid")));
+				return this.GetPropertyValue<string>("governmentid");
 			}
 			set {
 				this.SetPropertyValue("governmentid", value, typeof(string));
@@ -776,7 +776,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("homephone")]
 		public string homephone {
 			get {
-				return ((string)(this.GetPropertyValue<string>("homephone")));
+				return this.GetPropertyValue<string>("homephone");
 			}
 			set {
 				this.SetPropertyValue("homephone", value, typeof(string));
@@ -786,7 +786,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("importsequencenumber")]
 		public System.Nullable<int> importsequencenumber {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("importsequencenumber")));
+				return this.GetPropertyValue<System.Nullable<int>>("importsequencenumber");
 			}
 			set {
 				// A plain CrmNumber, not a picklist, so there is no Label property for it.
@@ -797,7 +797,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("incomingemaildeliverymethod", "incomingemaildeliverymethodLabel")]
 		public System.Nullable<int> incomingemaildeliverymethod {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("incomingemaildeliverymethod")));
+				return this.GetPropertyValue<System.Nullable<int>>("incomingemaildeliverymethod");
 			}
 			set {
 				// Picklist option value. Its text is read through
@@ -809,14 +809,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("incomingemaildeliverymethod")]
 		public string incomingemaildeliverymethodLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("incomingemaildeliverymethod")));
+				return this.GetPropertyLabel("incomingemaildeliverymethod");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("internalemailaddress")]
 		public string internalemailaddress {
 			get {
-				return ((string)(this.GetPropertyValue<string>("internalemailaddress")));
+				return this.GetPropertyValue<string>("internalemailaddress");
 			}
 			set {
 				this.SetPropertyValue("internalemailaddress", value, typeof(string));
@@ -826,7 +826,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("invitestatuscode", "invitestatuscodeLabel")]
 		public System.Nullable<int> invitestatuscode {
 			get {
-				return ((System.Nullable<int>)(this.GetPropertyValue<System.Nullable<int>>("invitestatuscode")));
+				return this.GetPropertyValue<System.Nullable<int>>("invitestatuscode");
 			}
 			set {
 				// Picklist option value, read as text through invitestatuscodeLabel.
@@ -837,14 +837,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("invitestatuscode")]
 		public string invitestatuscodeLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("invitestatuscode")));
+				return this.GetPropertyLabel("invitestatuscode");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("isactivedirectoryuser")]
 		public System.Nullable<bool> isactivedirectoryuser {
 			get {
-				return ((System.Nullable<bool>)(this.GetPropertyValue<System.Nullable<bool>>("isactivedirectoryuser")));
+				return this.GetPropertyValue<System.Nullable<bool>>("isactivedirectoryuser");
 			}
 			private set {
 				// Read-only from this class. There is no public way to change this flag here.
@@ -855,7 +855,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("isdisabled")]
 		public System.Nullable<bool> isdisabled {
 			get {
-				return ((System.Nullable<bool>)(this.GetPropertyValue<System.Nullable<bool>>("isdisabled")));
+				return this.GetPropertyValue<System.Nullable<bool>>("isdisabled");
 			}
 			private set {
 				// Private setter: disabled state cannot be changed by assigning this property.
@@ -866,7 +866,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("jobtitle")]
 		public string jobtitle {
 			get {
-				return ((string)(this.GetPropertyValue<string>("jobtitle")));
+				return this.GetPropertyValue<string>("jobtitle");
 			}
 			set {
 				this.SetPropertyValue("jobtitle", value, typeof(string));
@@ -876,7 +876,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("lastname")]
 		public string lastname {
 			get {
-				return ((string)(this.GetPropertyValue<string>("lastname")));
+				return this.GetPropertyValue<string>("lastname");
 			}
 			set {
 				this.SetPropertyValue("lastname", value, typeof(string));
@@ -886,7 +886,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("middlename")]
 		public string middlename {
 			get {
-				return ((string)(this.GetPropertyValue<string>("middlename")));
+				return this.GetPropertyValue<string>("middlename");
 			}
 			set {
 				this.SetPropertyValue("middlename", value, typeof(string));
@@ -896,7 +896,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("mobilealertemail")]
 		public string mobilealertemail {
 			get {
-				return ((string)(this.GetPropertyValue<string>("mobilealertemail")));
+				return this.GetPropertyValue<string>("mobilealertemail");
 			}
 			set {
 				this.SetPropertyValue("mobilealertemail", value, typeof(string));
@@ -906,7 +906,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("mobilephone")]
 		public string mobilephone {
 			get {
-				return ((string)(this.GetPropertyValue<string>("mobilephone")));
+				return this.GetPropertyValue<string>("mobilephone");
 			}
 			set {
 				this.SetPropertyValue("mobilephone", value, typeof(string));
@@ -917,7 +917,7 @@ namespace RenviFen.Xrm {
 		public System.Nullable<System.Guid> modifiedby {
 			get {
 				// The same self-reference as createdby, using _logicalName as the lookup target.
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("modifiedby", _logicalName)));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("modifiedby", _logicalName);
 			}
 			private set {
 				this.SetPropertyValue("modifiedby", value, typeof(Microsoft.Crm.Sdk.Lookup), _logicalName);
@@ -929,7 +929,7 @@ namespace RenviFen.Xrm {
 		public RenviFen.Xrm.systemuser lk_systemuserbase_modifiedby_systemuser {
 			get {
 				// Self-referencing navigation to the last modifier, matched on systemuserid.
-				return ((RenviFen.Xrm.systemuser)(this.GetRelatedEntity<RenviFen.Xrm.systemuser>("modifiedby", _primaryKeyLogicalName)));
+				return this.GetRelatedEntity<RenviFen.Xrm.systemuser>("modifiedby", _primaryKeyLogicalName);
 			}
 			private set {
 				// Private, like the createdby navigation.
@@ -940,14 +940,14 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmNamedAttribute("modifiedby")]
 		public string modifiedbyLabel {
 			get {
-				return ((string)(this.GetPropertyLabel("modifiedby")));
+				return this.GetPropertyLabel("modifiedby");
 			}
 		}
 		
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("modifiedon")]
 		public System.Nullable<System.DateTime> modifiedon {
 			get {
-				return ((System.Nullable<System.DateTime>)(this.GetPropertyValue<System.Nullable<System.DateTime>>("modifiedon")));
+				return this.GetPropertyValue<System.Nullable<System.DateTime>>("modifiedon");
 			}
 			private set {
 				// Private setter for the modification timestamp.
@@ -958,7 +958,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("new_salesforceuserid")]
 		public string new_salesforceuserid {
 			get {
-				return ((string)(this.GetPropertyValue<string>("new_salesforceuserid")));
+				return this.GetPropertyValue<string>("new_salesforceuserid");
 			}
 			set {
 				this.SetPropertyValue("new_salesforceuserid", value, typeof(string));
@@ -968,7 +968,7 @@ namespace RenviFen.Xrm {
 		[Microsoft.Xrm.Client.Linq.CrmPropertyAttribute("nickname")]
 		public string nickname {
 			get {
-				return ((string)(this.GetPropertyValue<string>("nickname")));
+				return this.GetPropertyValue<string>("nickname");
 			}
 			set {
 				this.SetPropertyValue("nickname", value, typeof(string));
@@ -981,7 +981,7 @@ namespace RenviFen.Xrm {
 				// Passes "organization" as the target even though the field is written as a
 				// UniqueIdentifier rather than a Lookup. The getter and setter must keep naming
 				// the same target.
-				return ((System.Nullable<System.Guid>)(this.GetPropertyValue<System.Nullable<System.Guid>>("organizationid", "organization")));
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("organizationid", "organization");
 			}
 			private set {
 				// Stored as a UniqueIdentifier with a target name. The setter is private, so
