@@ -61,8 +61,7 @@ namespace RenviFen.Xrm
 			{
 				// Lookup read: the second argument names the target entity type, so this returns
 				// only the referenced systemuser id, or null when the record has no creator set.
-				System.Nullable<System.Guid> value = this.GetPropertyValue<System.Nullable<System.Guid>>("createdby", "systemuser");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("createdby", "systemuser");
 			}
 			private set
 			{
@@ -78,8 +77,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				RenviFen.Xrm.systemuser value = this.GetRelatedEntity<RenviFen.Xrm.systemuser>("createdby", "systemuserid");
-				return value;
+				return this.GetRelatedEntity<RenviFen.Xrm.systemuser>("createdby", "systemuserid");
 			}
 			private set
 			{
@@ -93,8 +91,7 @@ namespace RenviFen.Xrm
 			get
 			{
 				// Label is the display text stored with the lookup, not the user's id.
-				string value = this.GetPropertyLabel("createdby");
-				return value;
+				return this.GetPropertyLabel("createdby");
 			}
 		}
 		
@@ -103,8 +100,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<System.DateTime> value = this.GetPropertyValue<System.Nullable<System.DateTime>>("createdon");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.DateTime>>("createdon");
 			}
 			private set
 			{
@@ -119,8 +115,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<int> value = this.GetPropertyValue<System.Nullable<int>>("deletionstatecode");
-				return value;
+				return this.GetPropertyValue<System.Nullable<int>>("deletionstatecode");
 			}
 			private set
 			{
@@ -133,8 +128,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<int> value = this.GetPropertyValue<System.Nullable<int>>("importsequencenumber");
-				return value;
+				return this.GetPropertyValue<System.Nullable<int>>("importsequencenumber");
 			}
 			set
 			{
@@ -147,8 +141,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<System.Guid> value = this.GetPropertyValue<System.Nullable<System.Guid>>("modifiedby", "systemuser");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("modifiedby", "systemuser");
 			}
 			private set
 			{
@@ -162,8 +155,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				RenviFen.Xrm.systemuser value = this.GetRelatedEntity<RenviFen.Xrm.systemuser>("modifiedby", "systemuserid");
-				return value;
+				return this.GetRelatedEntity<RenviFen.Xrm.systemuser>("modifiedby", "systemuserid");
 			}
 			private set
 			{
@@ -176,8 +168,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyLabel("modifiedby");
-				return value;
+				return this.GetPropertyLabel("modifiedby");
 			}
 		}
 		
@@ -186,8 +177,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<System.DateTime> value = this.GetPropertyValue<System.Nullable<System.DateTime>>("modifiedon");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.DateTime>>("modifiedon");
 			}
 			private set
 			{
@@ -200,8 +190,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Guid value = this.GetPropertyValue<System.Guid>("new_joblocationid");
-				return value;
+				return this.GetPropertyValue<System.Guid>("new_joblocationid");
 			}
 			set
 			{
@@ -217,8 +206,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyValue<string>("new_name");
-				return value;
+				return this.GetPropertyValue<string>("new_name");
 			}
 			set
 			{
@@ -231,8 +219,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<System.DateTime> value = this.GetPropertyValue<System.Nullable<System.DateTime>>("overriddencreatedon");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.DateTime>>("overriddencreatedon");
 			}
 			set
 			{
@@ -249,8 +236,7 @@ namespace RenviFen.Xrm
 			{
 				// Returns the owner as an entity reference, so the owner type is carried with the
 				// id instead of being fixed to systemuser.
-				Microsoft.Xrm.Client.CrmEntityReference value = this.GetPropertyValue<Microsoft.Xrm.Client.CrmEntityReference>("ownerid");
-				return value;
+				return this.GetPropertyValue<Microsoft.Xrm.Client.CrmEntityReference>("ownerid");
 			}
 			set
 			{
@@ -268,8 +254,7 @@ namespace RenviFen.Xrm
 				// Reads the same "ownerid" attribute as ownerid, but only as a systemuser Guid.
 				// The class-level IgnoreProperties attribute hides this member from the data
 				// service, so the owner is exposed once, through ownerid.
-				System.Nullable<System.Guid> value = this.GetPropertyValue<System.Nullable<System.Guid>>("ownerid", "systemuser");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("ownerid", "systemuser");
 			}
 			set
 			{
@@ -288,8 +273,7 @@ namespace RenviFen.Xrm
 			{
 				// The second argument is the key attribute on systemuser that the "ownerid" value
 				// is matched against.
-				RenviFen.Xrm.systemuser value = this.GetRelatedEntity<RenviFen.Xrm.systemuser>("ownerid", "systemuserid");
-				return value;
+				return this.GetRelatedEntity<RenviFen.Xrm.systemuser>("ownerid", "systemuserid");
 			}
 			set
 			{
@@ -304,8 +288,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyLabel("ownerid");
-				return value;
+				return this.GetPropertyLabel("ownerid");
 			}
 		}
 		
@@ -314,8 +297,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<System.Guid> value = this.GetPropertyValue<System.Nullable<System.Guid>>("owningbusinessunit", "businessunit");
-				return value;
+				return this.GetPropertyValue<System.Nullable<System.Guid>>("owningbusinessunit", "businessunit");
 			}
 			private set
 			{
@@ -329,8 +311,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				RenviFen.Xrm.businessunit value = this.GetRelatedEntity<RenviFen.Xrm.businessunit>("owningbusinessunit", "businessunitid");
-				return value;
+				return this.GetRelatedEntity<RenviFen.Xrm.businessunit>("owningbusinessunit", "businessunitid");
 			}
 			private set
 			{
@@ -343,8 +324,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyLabel("owningbusinessunit");
-				return value;
+				return this.GetPropertyLabel("owningbusinessunit");
 			}
 		}
 		
@@ -353,8 +333,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyValue<string>("statecode");
-				return value;
+				return this.GetPropertyValue<string>("statecode");
 			}
 			private set
 			{
@@ -369,8 +348,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<int> value = this.GetPropertyValue<System.Nullable<int>>("statuscode");
-				return value;
+				return this.GetPropertyValue<System.Nullable<int>>("statuscode");
 			}
 			set
 			{
@@ -385,8 +363,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				string value = this.GetPropertyLabel("statuscode");
-				return value;
+				return this.GetPropertyLabel("statuscode");
 			}
 		}
 		
@@ -395,8 +372,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<int> value = this.GetPropertyValue<System.Nullable<int>>("timezoneruleversionnumber");
-				return value;
+				return this.GetPropertyValue<System.Nullable<int>>("timezoneruleversionnumber");
 			}
 			set
 			{
@@ -409,8 +385,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Nullable<int> value = this.GetPropertyValue<System.Nullable<int>>("utcconversiontimezonecode");
-				return value;
+				return this.GetPropertyValue<System.Nullable<int>>("utcconversiontimezonecode");
 			}
 			set
 			{
@@ -425,8 +400,7 @@ namespace RenviFen.Xrm
 			{
 				// The version number is kept as a string and can only be read by callers, because
 				// the platform updates it.
-				string value = this.GetPropertyValue<string>("versionnumber");
-				return value;
+				return this.GetPropertyValue<string>("versionnumber");
 			}
 			private set
 			{
@@ -443,8 +417,7 @@ namespace RenviFen.Xrm
 				// regardingobjectid holds this record's id are returned. The same pattern holds
 				// for the appointment, e-mail, fax, letter, phone call, service appointment and
 				// task sets below.
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.activitypointer> value = this.GetRelatedEntities<RenviFen.Xrm.activitypointer>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.activitypointer>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -454,8 +427,7 @@ namespace RenviFen.Xrm
 			get
 			{
 				// Notes point back through objectid, not regardingobjectid.
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.annotation> value = this.GetRelatedEntities<RenviFen.Xrm.annotation>("new_joblocationid", "objectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.annotation>("new_joblocationid", "objectid");
 			}
 		}
 		
@@ -464,8 +436,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.appointment> value = this.GetRelatedEntities<RenviFen.Xrm.appointment>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.appointment>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -474,8 +445,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.asyncoperation> value = this.GetRelatedEntities<RenviFen.Xrm.asyncoperation>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.asyncoperation>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -484,8 +454,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.bulkdeletefailure> value = this.GetRelatedEntities<RenviFen.Xrm.bulkdeletefailure>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.bulkdeletefailure>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -498,8 +467,7 @@ namespace RenviFen.Xrm
 				// baserecordid, and the next matches on duplicaterecordid, so a given
 				// duplicaterecord can show up in either set depending on which side this record is
 				// on.
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.duplicaterecord> value = this.GetRelatedEntities<RenviFen.Xrm.duplicaterecord>("new_joblocationid", "baserecordid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.duplicaterecord>("new_joblocationid", "baserecordid");
 			}
 		}
 		
@@ -508,8 +476,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.duplicaterecord> value = this.GetRelatedEntities<RenviFen.Xrm.duplicaterecord>("new_joblocationid", "duplicaterecordid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.duplicaterecord>("new_joblocationid", "duplicaterecordid");
 			}
 		}
 		
@@ -518,8 +485,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.email> value = this.GetRelatedEntities<RenviFen.Xrm.email>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.email>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -528,8 +494,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.fax> value = this.GetRelatedEntities<RenviFen.Xrm.fax>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.fax>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -538,8 +503,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.letter> value = this.GetRelatedEntities<RenviFen.Xrm.letter>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.letter>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -548,8 +512,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.phonecall> value = this.GetRelatedEntities<RenviFen.Xrm.phonecall>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.phonecall>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -558,8 +521,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.serviceappointment> value = this.GetRelatedEntities<RenviFen.Xrm.serviceappointment>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.serviceappointment>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -568,8 +530,7 @@ namespace RenviFen.Xrm
 		{
 			get
 			{
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.task> value = this.GetRelatedEntities<RenviFen.Xrm.task>("new_joblocationid", "regardingobjectid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.task>("new_joblocationid", "regardingobjectid");
 			}
 		}
 		
@@ -580,8 +541,7 @@ namespace RenviFen.Xrm
 			{
 				// Both key names are "new_joblocationid": this record's id is matched against the
 				// salary range's own lookup column, which has the same name.
-				System.Collections.Generic.IEnumerable<RenviFen.Xrm.new_salaryrange> value = this.GetRelatedEntities<RenviFen.Xrm.new_salaryrange>("new_joblocationid", "new_joblocationid");
-				return value;
+				return this.GetRelatedEntities<RenviFen.Xrm.new_salaryrange>("new_joblocationid", "new_joblocationid");
 			}
 		}
 	}
