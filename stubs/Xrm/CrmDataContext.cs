@@ -162,17 +162,14 @@ namespace Microsoft.Xrm.Client.Data.Services
 			var sourceEntity = (CrmEntity)source;
 			var targetEntity = (CrmEntity)target;
 			State(sourceEntity);
-			var targetState = State(targetEntity);
+			State(targetEntity);
 			var joins = Joins(sourceEntity, sourceProperty);
 
 			if (joins.Length == 2)
 			{
 				var id = CrmEntity.AsId(sourceEntity.Value(joins[0]));
 				targetEntity.Attributes[joins[1]] = id.HasValue ? new CrmEntityReference(sourceEntity.LogicalName, id.Value) : null;
-				if (targetState == EntityState.Unchanged)
-				{
-					_entities[targetEntity] = EntityState.Modified;
-				}
+				UpdateObject(targetEntity);
 			}
 			else
 			{
@@ -193,16 +190,13 @@ namespace Microsoft.Xrm.Client.Data.Services
 			var sourceEntity = (CrmEntity)source;
 			var targetEntity = (CrmEntity)target;
 			State(sourceEntity);
-			var targetState = State(targetEntity);
+			State(targetEntity);
 			var joins = Joins(sourceEntity, sourceProperty);
 
 			if (joins.Length == 2)
 			{
 				targetEntity.Attributes[joins[1]] = null;
-				if (targetState == EntityState.Unchanged)
-				{
-					_entities[targetEntity] = EntityState.Modified;
-				}
+				UpdateObject(targetEntity);
 			}
 			else
 			{
