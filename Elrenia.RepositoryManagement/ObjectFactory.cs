@@ -8,16 +8,13 @@ namespace Elrenia.RepositoryManagement
    {
      public static T Create<T>(params object[] paramList) where T:class,new()
      {
-       // The constructor is chosen from the runtime types of the arguments. A null entry throws in
-       // GetType, and no matching constructor leaves construct null.
+       // The constructor is chosen from the arguments. A null entry matches any reference-type
+       // parameter, and no matching constructor throws MissingMethodException.
        if(paramList!=null)
        {
          Type objectType=typeof(T);
          
-         ConstructorInfo construct=objectType.GetConstructor(
-         paramList.Select(p=>p.GetType()).ToArray());
-
-         object dataObject=construct.Invoke(paramList);
+         object dataObject=Activator.CreateInstance(objectType,paramList);
 
          return dataObject as T;
        }

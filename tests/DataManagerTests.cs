@@ -106,6 +106,8 @@ namespace Elrenia.RepositoryManagement.Tests
             }
             Assert.Equal("Ann,Lee,30", ObjectFactory.Create<PersonLineObject>("Ann", "Lee", "30").Contents);
             Assert.Equal(string.Empty, ObjectFactory.Create<PersonLineObject>((object[])null).Contents);
+            Assert.Equal("Ann,,30", ObjectFactory.Create<PersonLineObject>("Ann", null, "30").Contents);
+            Assert.Throws<MissingMethodException>(() => ObjectFactory.Create<PersonLineObject>("Ann"));
         }
     }
 }
